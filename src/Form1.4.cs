@@ -902,23 +902,23 @@ namespace KeyMaster
 		}
 
 		/// <summary>
-		/// Builds the log path as the Log folder under the current directory of drive C, creating
-		/// the folder when needed; e.g. "a.kb" becomes "Log\a.dat".
+		/// Builds the log path as the Log folder under the current directory, creating the folder
+		/// when needed; e.g. "a.kb" becomes "Log/a.dat".
 		/// </summary>
 		private string Log(string filename)
 		{
-			string text = FileSystem.CurDir('c');
-			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "\\", false) != 0)
+			string text = FileSystem.CurDir();
+			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "/", false) != 0)
 			{
-				text += "\\";
+				text += "/";
 			}
 
 			if (Directory.Exists(text + "Log") == false)
 			{
-				Directory.CreateDirectory(FileSystem.CurDir(Conversions.ToChar(text)) + "\\Log");
+				Directory.CreateDirectory(FileSystem.CurDir() + "/Log");
 			}
 
-			text += "Log\\";
+			text += "Log/";
 			filename = filename.Replace(".kb", ".dat");
 			return text + filename;
 		}

@@ -241,17 +241,17 @@ namespace KeyMaster
 
 		private string TryName(string filename)
 		{
-			string text = FileSystem.CurDir('c');
-			// CurDir may or may not end with a backslash, so one is added only when absent.
-			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "\\", false) != 0)
+			string text = FileSystem.CurDir();
+			// CurDir may or may not end with a slash, so one is added only when absent.
+			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "/", false) != 0)
 			{
-				text += "\\";
+				text += "/";
 			}
 			if (!Directory.Exists(text + "Try"))
 			{
-				Directory.CreateDirectory(FileSystem.CurDir(Conversions.ToChar(text)) + "\\Try");
+				Directory.CreateDirectory(FileSystem.CurDir() + "/Try");
 			}
-			text += "Try\\";
+			text += "Try/";
 			// The attempt file shares the question file's name, with ".kb" swapped for ".try",
 			// inside the Try folder.
 			filename = filename.Replace(".kb", ".try");
@@ -608,12 +608,12 @@ namespace KeyMaster
 
 		private void KeyDateLoad()
 		{
-			string text = FileSystem.CurDir('c');
-			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "\\", false) != 0)
+			string text = FileSystem.CurDir();
+			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "/", false) != 0)
 			{
-				text += "\\";
+				text += "/";
 			}
-			text += "KeyLog\\";
+			text += "KeyLog/";
 			string text2 = "KeyDate.dat";
 			try
 			{
@@ -714,16 +714,16 @@ namespace KeyMaster
 				'\\',
 				' '
 			};
-			string text = FileSystem.CurDir('c');
-			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "\\", false) != 0)
+			string text = FileSystem.CurDir();
+			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "/", false) != 0)
 			{
-				text += "\\";
+				text += "/";
 			}
 			if (!Directory.Exists(text + "KeyLog"))
 			{
-				Directory.CreateDirectory(FileSystem.CurDir(Conversions.ToChar(text)) + "\\KeyLog");
+				Directory.CreateDirectory(FileSystem.CurDir() + "/KeyLog");
 			}
-			text += "KeyLog\\";
+			text += "KeyLog/";
 			string text2 = "KeyDate.dat";
 			checked
 			{
@@ -769,12 +769,12 @@ namespace KeyMaster
 
 		private void BtnRemove_Click(object sender, EventArgs e)
 		{
-			string text = FileSystem.CurDir('c');
-			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "\\", false) != 0)
+			string text = FileSystem.CurDir();
+			if (Operators.CompareString(Conversions.ToString(text[checked(text.Length - 1)]), "/", false) != 0)
 			{
-				text += "\\";
+				text += "/";
 			}
-			text += "KeyLog\\";
+			text += "KeyLog/";
 			string text2 = "KeyDate.dat";
 			checked
 			{

@@ -439,11 +439,6 @@ namespace KeyMaster
 			Contents = Contents.Replace( "TI", "%20" );
 			Contents = Contents.Replace( "CHI", "%20" );
 
-			Contents = Contents.Replace( "hu", "%04" );
-			Contents = Contents.Replace( "fu", "%04" );
-			Contents = Contents.Replace( "HU", "%22" );
-			Contents = Contents.Replace( "FU", "%22" );
-
 			Contents = Contents.Replace( "sya", "%05" );
 			Contents = Contents.Replace( "sha", "%05" );
 			Contents = Contents.Replace( "SYA", "%23" );
@@ -519,6 +514,12 @@ namespace KeyMaster
 			Contents = Contents.Replace( "CYE", "%35" );
 			Contents = Contents.Replace( "CHE", "%35" );
 
+			// "hu" is also the tail of "shu" and "chu", so it is coded after them.
+			Contents = Contents.Replace( "hu", "%04" );
+			Contents = Contents.Replace( "fu", "%04" );
+			Contents = Contents.Replace( "HU", "%22" );
+			Contents = Contents.Replace( "FU", "%22" );
+
 			// Code 18 is also inserted by Karupattyo, so doubled consonants and explicit
 			// "ltu"/"xtu" both come out as the learner's chosen small-tsu spelling.
 			Contents = Contents.Replace( "ltu", "%18" );
@@ -582,9 +583,9 @@ namespace KeyMaster
 			string TmpDir;
 			int i;
 
-			TmpDir = FileSystem.CurDir( 'c' );
-			if( TmpDir.Substring( TmpDir.Length - 1, 1 ) != @"\" ) {
-				TmpDir = TmpDir + @"\";
+			TmpDir = FileSystem.CurDir();
+			if( TmpDir.Substring( TmpDir.Length - 1, 1 ) != "/" ) {
+				TmpDir = TmpDir + "/";
 			}
 			KeyOptionFile = "_KeyOption.dat";
 			try {
@@ -632,9 +633,9 @@ namespace KeyMaster
 			string TmpDir;
 			int i;
 
-			TmpDir = FileSystem.CurDir( 'c' );
-			if( TmpDir.Substring( TmpDir.Length - 1, 1 ) != @"\" ) {
-				TmpDir = TmpDir + @"\";
+			TmpDir = FileSystem.CurDir();
+			if( TmpDir.Substring( TmpDir.Length - 1, 1 ) != "/" ) {
+				TmpDir = TmpDir + "/";
 			}
 			KeyOptionFile = "_KeyOption.dat";
 
@@ -849,14 +850,14 @@ namespace KeyMaster
 			string TmpDir;
 			string Buf;
 
-			TmpDir = FileSystem.CurDir( 'C' );
-			TmpDir = TmpDir + @"\";
+			TmpDir = FileSystem.CurDir();
+			TmpDir = TmpDir + "/";
 			Buf = Microsoft.VisualBasic.FileSystem.Dir( TmpDir + "*.kb", FileAttribute.Normal );
 
 			File.Fname = new string[5];
-			// Dir returns an empty string when there are no more matches. Each name has its
+			// Dir returns an empty string (null under Mono) when there are no more matches. Each name has its
 			// 3-character ".kb" extension stripped before it is stored.
-			while( Buf != "" & Buf != "\r" ) {
+			while( !string.IsNullOrEmpty( Buf ) & Buf != "\r" ) {
 
 				File.Fname = (string[]) Utils.CopyArray( File.Fname, new string[File.Fnum + 1] );
 

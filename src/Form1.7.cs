@@ -14,19 +14,6 @@ namespace KeyMaster
 			public int Finish;
 		}
 
-		public struct TagFile
-		{
-			public int Fnum;
-			public string[] Fname;
-		}
-
-		public struct TagKeyDate
-		{
-			public int Press;
-			public int Miss;
-			public float Speed;
-		}
-
 		public struct TagQuestions
 		{
 			public string Q_kana;

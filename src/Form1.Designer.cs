@@ -1174,6 +1174,7 @@ namespace KeyMaster
 					((Control)_TxtAim).GotFocus -= new EventHandler(TxtAim_GotFocus);
 					((Control)_TxtAim).KeyDown -= new KeyEventHandler(TxtAim_KeyDown);
 					((Control)_TxtAim).TextChanged -= new EventHandler(TxtAim_TextChanged);
+					((Control)_TxtAim).LostFocus -= new EventHandler(TxtAim_LostFocus);
 				}
 				_TxtAim = value;
 				if (_TxtAim != null)
@@ -1181,6 +1182,7 @@ namespace KeyMaster
 					((Control)_TxtAim).GotFocus += new EventHandler(TxtAim_GotFocus);
 					((Control)_TxtAim).KeyDown += new KeyEventHandler(TxtAim_KeyDown);
 					((Control)_TxtAim).TextChanged += new EventHandler(TxtAim_TextChanged);
+					((Control)_TxtAim).LostFocus += new EventHandler(TxtAim_LostFocus);
 				}
 			}
 		}

@@ -16,327 +16,266 @@ namespace KeyMaster
         /// Keys such as LabelYen, LabelAtMark, LabelColon and LabelPower belong to the Japanese
         /// layout, so renaming or removing one breaks the mapping from a pressed key to its label.
         /// </summary>
-        internal System.Windows.Forms.Label LabelY;
-        internal System.Windows.Forms.Label Label6;
-        internal System.Windows.Forms.Label LabelH;
-        internal System.Windows.Forms.Label LabelM;
-        internal System.Windows.Forms.Label LabelJ;
-        internal System.Windows.Forms.Label LabelN;
-        internal System.Windows.Forms.Label LabelU;
-        internal System.Windows.Forms.Label Label7;
-        internal System.Windows.Forms.Label Label5;
-        internal System.Windows.Forms.Label LabelComma;
-        internal System.Windows.Forms.Label LabelK;
-        internal System.Windows.Forms.Label LabelT;
-        internal System.Windows.Forms.Label LabelI;
-        internal System.Windows.Forms.Label LabelG;
-        internal System.Windows.Forms.Label LabelB;
-        internal System.Windows.Forms.Label Label8;
-        internal System.Windows.Forms.Label Label4;
-        internal System.Windows.Forms.Label LabelDot;
-        internal System.Windows.Forms.Label LabelL;
-        internal System.Windows.Forms.Label LabelO;
-        internal System.Windows.Forms.Label LabelR;
-        internal System.Windows.Forms.Label LabelF;
-        internal System.Windows.Forms.Label LabelV;
-        internal System.Windows.Forms.Label Label3;
-        internal System.Windows.Forms.Label Label9;
-        internal System.Windows.Forms.Label LabelSlash;
-        internal System.Windows.Forms.Label LabelE;
-        internal System.Windows.Forms.Label LabelSemiColon;
-        internal System.Windows.Forms.Label LabelP;
-        internal System.Windows.Forms.Label Label0;
-        internal System.Windows.Forms.Label LabelD;
-        internal System.Windows.Forms.Label LabelBackSlash;
-        internal System.Windows.Forms.Label LabelColon;
-        internal System.Windows.Forms.Label LabelC;
-        internal System.Windows.Forms.Label LabelAtMark;
-        internal System.Windows.Forms.Label Label2;
-        internal System.Windows.Forms.Label LabelMinus;
-        internal System.Windows.Forms.Label LabelPower;
-        internal System.Windows.Forms.Label LabelYen;
-        internal System.Windows.Forms.Label LabelW;
-        internal System.Windows.Forms.Label LabelBracketClose;
-        internal System.Windows.Forms.Label LabelS;
+        private System.Windows.Forms.Label _LabelY;
+        private System.Windows.Forms.Label _Label6;
+        private System.Windows.Forms.Label _LabelH;
+        private System.Windows.Forms.Label _LabelM;
+        private System.Windows.Forms.Label _LabelJ;
+        private System.Windows.Forms.Label _LabelN;
+        private System.Windows.Forms.Label _LabelU;
+        private System.Windows.Forms.Label _Label7;
+        private System.Windows.Forms.Label _Label5;
+        private System.Windows.Forms.Label _LabelComma;
+        private System.Windows.Forms.Label _LabelK;
+        private System.Windows.Forms.Label _LabelT;
+        private System.Windows.Forms.Label _LabelI;
+        private System.Windows.Forms.Label _LabelG;
+        private System.Windows.Forms.Label _LabelB;
+        private System.Windows.Forms.Label _Label8;
+        private System.Windows.Forms.Label _Label4;
+        private System.Windows.Forms.Label _LabelDot;
+        private System.Windows.Forms.Label _LabelL;
+        private System.Windows.Forms.Label _LabelO;
+        private System.Windows.Forms.Label _LabelR;
+        private System.Windows.Forms.Label _LabelF;
+        private System.Windows.Forms.Label _LabelV;
+        private System.Windows.Forms.Label _Label3;
+        private System.Windows.Forms.Label _Label9;
+        private System.Windows.Forms.Label _LabelSlash;
+        private System.Windows.Forms.Label _LabelE;
+        private System.Windows.Forms.Label _LabelSemiColon;
+        private System.Windows.Forms.Label _LabelP;
+        private System.Windows.Forms.Label _Label0;
+        private System.Windows.Forms.Label _LabelD;
+        private System.Windows.Forms.Label _LabelBackSlash;
+        private System.Windows.Forms.Label _LabelColon;
+        private System.Windows.Forms.Label _LabelC;
+        private System.Windows.Forms.Label _LabelAtMark;
+        private System.Windows.Forms.Label _Label2;
+        private System.Windows.Forms.Label _LabelMinus;
+        private System.Windows.Forms.Label _LabelPower;
+        private System.Windows.Forms.Label _LabelYen;
+        private System.Windows.Forms.Label _LabelW;
+        private System.Windows.Forms.Label _LabelBracketClose;
+        private System.Windows.Forms.Label _LabelS;
         /// <summary>
         /// Return, Space, Shift and Backspace use their own names instead of the LabelX pattern.
         /// Code that builds a label name from a key name cannot reach these four.
         /// </summary>
-        internal System.Windows.Forms.Label ReturnKey;
-        internal System.Windows.Forms.Label SpaceKey;
-        internal System.Windows.Forms.Label LabelX;
-        internal System.Windows.Forms.Label LabelBracketOpen;
-        internal System.Windows.Forms.Label Label1;
-        internal System.Windows.Forms.Label LabelZ;
-        internal System.Windows.Forms.Label LabelA;
-        internal System.Windows.Forms.Panel Panel14;
-        internal System.Windows.Forms.Label LabelQ;
-        internal System.Windows.Forms.Panel Panel15;
-        internal System.Windows.Forms.Label Label118;
-        internal System.Windows.Forms.Panel Panel16;
-        internal System.Windows.Forms.Label ShiftKey;
-        internal System.Windows.Forms.Panel Panel17;
-        internal System.Windows.Forms.Panel Panel18;
-        internal System.Windows.Forms.Panel Panel19;
-        internal System.Windows.Forms.Label BSKey;
-        internal System.Windows.Forms.Label Label121;
-        internal System.Windows.Forms.Panel Panel20;
-        internal System.Windows.Forms.Panel Panel21;
+        private System.Windows.Forms.Label _ReturnKey;
+        private System.Windows.Forms.Label _SpaceKey;
+        private System.Windows.Forms.Label _LabelX;
+        private System.Windows.Forms.Label _LabelBracketOpen;
+        private System.Windows.Forms.Label _Label1;
+        private System.Windows.Forms.Label _LabelZ;
+        private System.Windows.Forms.Label _LabelA;
+        private System.Windows.Forms.Panel _Panel14;
+        private System.Windows.Forms.Label _LabelQ;
+        private System.Windows.Forms.Panel _Panel15;
+        private System.Windows.Forms.Label _Label118;
+        private System.Windows.Forms.Panel _Panel16;
+        private System.Windows.Forms.Label _ShiftKey;
+        private System.Windows.Forms.Panel _Panel17;
+        private System.Windows.Forms.Panel _Panel18;
+        private System.Windows.Forms.Panel _Panel19;
+        private System.Windows.Forms.Label _BSKey;
+        private System.Windows.Forms.Label _Label121;
+        private System.Windows.Forms.Panel _Panel20;
+        private System.Windows.Forms.Panel _Panel21;
         /// <summary>
         /// PnlTwinkle and PnlKeyTouch sit next to the ChkTwinkle and ChkKey check boxes, which
         /// switch those hint displays on and off.
         /// </summary>
-        internal System.Windows.Forms.Panel PnlTwinkle;
-        internal System.Windows.Forms.Panel Panel22;
-        internal System.Windows.Forms.Label Q_kana_Cover;
-        internal System.Windows.Forms.Label Label123;
-        internal System.Windows.Forms.Panel Panel23;
-        internal System.Windows.Forms.Panel Panel24;
-        internal System.Windows.Forms.Label Q_alph;
-        internal System.Windows.Forms.Panel Panel25;
-        internal System.Windows.Forms.Label Label125;
-        internal System.Windows.Forms.Label Q_alph_Cover;
-        internal System.Windows.Forms.Panel Panel26;
-        internal System.Windows.Forms.Panel PnlKeyTouch;
-        internal System.Windows.Forms.Panel Panel27;
-        internal System.Windows.Forms.Panel Panel28;
-        internal System.Windows.Forms.Panel Panel29;
-        internal System.Windows.Forms.Label Label127;
-        internal System.Windows.Forms.Panel Panel30;
+        private System.Windows.Forms.Panel _PnlTwinkle;
+        private System.Windows.Forms.Panel _Panel22;
+        private System.Windows.Forms.Label _Q_kana_Cover;
+        private System.Windows.Forms.Label _Label123;
+        private System.Windows.Forms.Panel _Panel23;
+        private System.Windows.Forms.Panel _Panel24;
+        private System.Windows.Forms.Label _Q_alph;
+        private System.Windows.Forms.Panel _Panel25;
+        private System.Windows.Forms.Label _Label125;
+        private System.Windows.Forms.Label _Q_alph_Cover;
+        private System.Windows.Forms.Panel _Panel26;
+        private System.Windows.Forms.Panel _PnlKeyTouch;
+        private System.Windows.Forms.Panel _Panel27;
+        private System.Windows.Forms.Panel _Panel28;
+        private System.Windows.Forms.Panel _Panel29;
+        private System.Windows.Forms.Label _Label127;
+        private System.Windows.Forms.Panel _Panel30;
         /// <summary>
         /// The form has two independent timers, Timer1 and Timer2. Keep their roles apart when
         /// changing either interval.
         /// </summary>
-        internal System.Windows.Forms.Timer Timer1;
-        internal System.Windows.Forms.Label LblMissRate;
-        internal System.Windows.Forms.Label LblNumofMiss;
-        internal System.Windows.Forms.Label LblTime;
-        internal System.Windows.Forms.Label LblNumofPress;
+        private System.Windows.Forms.Timer _Timer1;
+        private System.Windows.Forms.Label _LblMissRate;
+        private System.Windows.Forms.Label _LblNumofMiss;
         /// <summary>
         /// ResultAns, ResultAlph and ResultKana are separate result text boxes, one per
         /// representation of the answer.
         /// </summary>
-        internal System.Windows.Forms.TextBox ResultAns;
-        internal System.Windows.Forms.Button BtnBack;
-        internal System.Windows.Forms.Button BtnRetry;
-        internal System.Windows.Forms.Panel PnlResult;
-        internal System.Windows.Forms.TextBox ResultAlph;
-        internal System.Windows.Forms.TextBox Ans;
-        internal System.Windows.Forms.Button Button1;
-        internal System.Windows.Forms.Panel Panel46;
-        internal System.Windows.Forms.Panel Panel47;
-        internal System.Windows.Forms.Panel Panel48;
-        internal System.Windows.Forms.Label Label17;
-        internal System.Windows.Forms.Panel Panel49;
-        internal System.Windows.Forms.Panel Panel50;
-        internal System.Windows.Forms.Panel Panel51;
-        internal System.Windows.Forms.Label Label19;
-        internal System.Windows.Forms.Label LblPressPerSec;
-        internal System.Windows.Forms.Panel Panel52;
-        internal System.Windows.Forms.Label LblTellMiss;
-        internal System.Windows.Forms.Label LblSecPerMiss;
         /// <summary>
         /// PicNewRec is shown with the result panel, next to the RankIn flag that records whether
         /// the run entered the ranking.
         /// </summary>
-        internal System.Windows.Forms.PictureBox PicNewRec;
-        internal System.Windows.Forms.Timer Timer2;
-        internal System.Windows.Forms.Label Label21;
-        internal System.Windows.Forms.Label Label20;
-        internal System.Windows.Forms.Label Label26;
-        internal System.Windows.Forms.Label Label25;
-        internal System.Windows.Forms.Label Label18;
-        internal System.Windows.Forms.Label Label23;
-        internal System.Windows.Forms.Label Label13;
-        internal System.Windows.Forms.CheckBox ChkKey;
-        internal System.Windows.Forms.CheckBox ChkTwinkle;
         /// <summary>
         /// The practice-mode radio buttons (anki, hint, normal, random, turn) share a container.
         /// WinForms keeps only one button checked per container, so moving one to another panel
         /// would let two modes be selected at once.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiAnki;
-        internal System.Windows.Forms.RadioButton RdiAnkiH;
-        internal System.Windows.Forms.TextBox TxtMiss;
-        internal System.Windows.Forms.TextBox TxtTime;
         /// <summary>
         /// These end conditions pair with input boxes: RdiMiss with TxtMiss, RdiNumber with
         /// TxtNumber and RdiTime with TxtTime. RdiComplete and RdiSurvive have no box of their own.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiMiss;
-        internal System.Windows.Forms.RadioButton RdiNumber;
-        internal System.Windows.Forms.RadioButton RdiTime;
-        internal System.Windows.Forms.RadioButton RdiComplete;
-        internal System.Windows.Forms.TextBox TxtNumber;
-        internal System.Windows.Forms.RadioButton RdiRandom;
-        internal System.Windows.Forms.RadioButton RdiNormal;
-        internal System.Windows.Forms.RadioButton RdiTurn;
-        internal System.Windows.Forms.Label Label22;
-        internal System.Windows.Forms.PictureBox PictureBox4;
-        internal System.Windows.Forms.PictureBox PicResultBack4;
-        internal System.Windows.Forms.PictureBox PicResultBack3;
-        internal System.Windows.Forms.PictureBox PicResultBack2;
-        internal System.Windows.Forms.PictureBox PicResultBack1;
-        internal System.Windows.Forms.Label LblResult4;
-        internal System.Windows.Forms.Label LblResult3;
-        internal System.Windows.Forms.Label LblResult2;
-        internal System.Windows.Forms.Label LblResult1;
-        internal System.Windows.Forms.TextBox ResultKana;
-        internal System.Windows.Forms.Label Label24;
-        internal System.Windows.Forms.CheckBox ChkAllLow;
-        internal System.Windows.Forms.Panel PnlFileSelectIn;
-        internal System.Windows.Forms.Panel PnlFileSelect;
+        private System.Windows.Forms.PictureBox _PictureBox4;
+        private System.Windows.Forms.PictureBox _PicResultBack4;
+        private System.Windows.Forms.PictureBox _PicResultBack3;
+        private System.Windows.Forms.PictureBox _PicResultBack2;
+        private System.Windows.Forms.PictureBox _PicResultBack1;
+        private System.Windows.Forms.Label _LblResult4;
+        private System.Windows.Forms.Label _LblResult3;
+        private System.Windows.Forms.Label _LblResult2;
+        private System.Windows.Forms.Label _LblResult1;
+        private System.Windows.Forms.TextBox _ResultKana;
+        private System.Windows.Forms.CheckBox _ChkAllLow;
+        private System.Windows.Forms.Panel _PnlFileSelectIn;
+        private System.Windows.Forms.Panel _PnlFileSelect;
         /// <summary>
         /// Rdi1st to Rdi5th show five files per page, and BtnPrev and BtnNext step through the
         /// pages. The form has no button for a sixth file on a page.
         /// </summary>
-        internal System.Windows.Forms.RadioButton Rdi1st;
-        internal System.Windows.Forms.RadioButton Rdi2nd;
-        internal System.Windows.Forms.RadioButton Rdi4th;
-        internal System.Windows.Forms.RadioButton Rdi3rd;
-        internal System.Windows.Forms.RadioButton Rdi5th;
-        internal System.Windows.Forms.Button BtnPrev;
-        internal System.Windows.Forms.Button BtnNext;
-        internal System.Windows.Forms.Label LabelHosoku;
-        internal System.Windows.Forms.CheckBox ChkLikeFile;
-        internal System.Windows.Forms.Button BtnBack4;
+        private System.Windows.Forms.RadioButton _Rdi1st;
+        private System.Windows.Forms.RadioButton _Rdi2nd;
+        private System.Windows.Forms.RadioButton _Rdi4th;
+        private System.Windows.Forms.RadioButton _Rdi3rd;
+        private System.Windows.Forms.RadioButton _Rdi5th;
+        private System.Windows.Forms.Button _BtnPrev;
+        private System.Windows.Forms.Button _BtnNext;
+        private System.Windows.Forms.Label _LabelHosoku;
+        private System.Windows.Forms.CheckBox _ChkLikeFile;
+        private System.Windows.Forms.Button _BtnBack4;
         /// <summary>
         /// Each romanization GroupBox holds the alternative spellings for one kana sound, for
         /// example RdiShi and RdiSi. Because the grouping keeps exactly one checked per box, each
         /// new alternative must go into the matching box.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiJi;
-        internal System.Windows.Forms.RadioButton RdiZi;
-        internal System.Windows.Forms.GroupBox GroupBox9;
-        internal System.Windows.Forms.RadioButton RdiSi;
-        internal System.Windows.Forms.RadioButton RdiShi;
-        internal System.Windows.Forms.GroupBox GroupBox8;
-        internal System.Windows.Forms.RadioButton RdiSya;
-        internal System.Windows.Forms.RadioButton RdiSha;
-        internal System.Windows.Forms.GroupBox GroupBox11;
-        internal System.Windows.Forms.RadioButton RdiSyu;
-        internal System.Windows.Forms.RadioButton RdiShu;
-        internal System.Windows.Forms.GroupBox GroupBox12;
-        internal System.Windows.Forms.RadioButton RdiSyo;
-        internal System.Windows.Forms.Button BtnLog;
-        internal System.Windows.Forms.RadioButton RdiSho;
-        internal System.Windows.Forms.GroupBox GroupBox13;
-        internal System.Windows.Forms.RadioButton RdiSye;
-        internal System.Windows.Forms.RadioButton RdiShe;
-        internal System.Windows.Forms.GroupBox GroupBox14;
-        internal System.Windows.Forms.RadioButton RdiJa;
-        internal System.Windows.Forms.RadioButton RdiZya;
-        internal System.Windows.Forms.GroupBox GroupBox17;
-        internal System.Windows.Forms.RadioButton RdiJu;
-        internal System.Windows.Forms.RadioButton RdiZyu;
-        internal System.Windows.Forms.GroupBox GroupBox16;
-        internal System.Windows.Forms.RadioButton RdiJo;
-        internal System.Windows.Forms.Panel Panel44;
-        internal System.Windows.Forms.RadioButton RdiZyo;
-        internal System.Windows.Forms.GroupBox GroupBox15;
-        internal System.Windows.Forms.RadioButton RdiJe;
-        internal System.Windows.Forms.RadioButton RdiZye;
-        internal System.Windows.Forms.GroupBox GroupBox10;
+        private System.Windows.Forms.RadioButton _RdiJi;
+        private System.Windows.Forms.RadioButton _RdiZi;
+        private System.Windows.Forms.GroupBox _GroupBox9;
+        private System.Windows.Forms.RadioButton _RdiSi;
+        private System.Windows.Forms.RadioButton _RdiShi;
+        private System.Windows.Forms.GroupBox _GroupBox8;
+        private System.Windows.Forms.RadioButton _RdiSya;
+        private System.Windows.Forms.RadioButton _RdiSha;
+        private System.Windows.Forms.GroupBox _GroupBox11;
+        private System.Windows.Forms.RadioButton _RdiSyu;
+        private System.Windows.Forms.RadioButton _RdiShu;
+        private System.Windows.Forms.GroupBox _GroupBox12;
+        private System.Windows.Forms.RadioButton _RdiSyo;
+        private System.Windows.Forms.RadioButton _RdiSho;
+        private System.Windows.Forms.GroupBox _GroupBox13;
+        private System.Windows.Forms.RadioButton _RdiSye;
+        private System.Windows.Forms.RadioButton _RdiShe;
+        private System.Windows.Forms.GroupBox _GroupBox14;
+        private System.Windows.Forms.RadioButton _RdiJa;
+        private System.Windows.Forms.RadioButton _RdiZya;
+        private System.Windows.Forms.GroupBox _GroupBox17;
+        private System.Windows.Forms.RadioButton _RdiJu;
+        private System.Windows.Forms.RadioButton _RdiZyu;
+        private System.Windows.Forms.GroupBox _GroupBox16;
+        private System.Windows.Forms.RadioButton _RdiJo;
+        private System.Windows.Forms.Panel _Panel44;
+        private System.Windows.Forms.RadioButton _RdiZyo;
+        private System.Windows.Forms.GroupBox _GroupBox15;
+        private System.Windows.Forms.RadioButton _RdiJe;
+        private System.Windows.Forms.RadioButton _RdiZye;
+        private System.Windows.Forms.GroupBox _GroupBox10;
         /// <summary>
         /// The cha row has three spellings (tya, cya, cha), so these boxes hold three buttons where
         /// most hold two.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiTya;
-        internal System.Windows.Forms.RadioButton RdiCya;
-        internal System.Windows.Forms.RadioButton RdiCha;
-        internal System.Windows.Forms.GroupBox GroupBox21;
-        internal System.Windows.Forms.RadioButton RdiTyu;
-        internal System.Windows.Forms.RadioButton RdiCyu;
-        internal System.Windows.Forms.RadioButton RdiChu;
-        internal System.Windows.Forms.GroupBox GroupBox20;
-        internal System.Windows.Forms.RadioButton RdiTyo;
-        internal System.Windows.Forms.RadioButton RdiCyo;
-        internal System.Windows.Forms.Label LblNext;
-        internal System.Windows.Forms.RadioButton RdiCho;
-        internal System.Windows.Forms.GroupBox GroupBox19;
-        internal System.Windows.Forms.RadioButton RdiTye;
-        internal System.Windows.Forms.RadioButton RdiCye;
-        internal System.Windows.Forms.RadioButton RdiChe;
-        internal System.Windows.Forms.GroupBox GroupBox18;
+        private System.Windows.Forms.RadioButton _RdiTya;
+        private System.Windows.Forms.RadioButton _RdiCya;
+        private System.Windows.Forms.RadioButton _RdiCha;
+        private System.Windows.Forms.GroupBox _GroupBox21;
+        private System.Windows.Forms.RadioButton _RdiTyu;
+        private System.Windows.Forms.RadioButton _RdiCyu;
+        private System.Windows.Forms.RadioButton _RdiChu;
+        private System.Windows.Forms.GroupBox _GroupBox20;
+        private System.Windows.Forms.RadioButton _RdiTyo;
+        private System.Windows.Forms.RadioButton _RdiCyo;
+        private System.Windows.Forms.Label _LblNext;
+        private System.Windows.Forms.RadioButton _RdiCho;
+        private System.Windows.Forms.GroupBox _GroupBox19;
+        private System.Windows.Forms.RadioButton _RdiTye;
+        private System.Windows.Forms.RadioButton _RdiCye;
+        private System.Windows.Forms.RadioButton _RdiChe;
+        private System.Windows.Forms.GroupBox _GroupBox18;
         /// <summary>
         /// RdiL, RdiX and RdiLow choose how small kana are typed. ChkAllLow is a separate check box
         /// and does not take part in this exclusive choice.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiL;
-        internal System.Windows.Forms.RadioButton RdiX;
-        internal System.Windows.Forms.RadioButton RdiLow;
-        internal System.Windows.Forms.GroupBox GroupBox22;
-        internal System.Windows.Forms.RadioButton RdiTi;
-        internal System.Windows.Forms.RadioButton RdiChi;
-        internal System.Windows.Forms.GroupBox GroupBox23;
-        internal System.Windows.Forms.RadioButton RdiHu;
-        internal System.Windows.Forms.RadioButton RdiFu;
-        internal System.Windows.Forms.GroupBox GroupBox24;
-        internal System.Windows.Forms.Panel PnlKeyOption;
-        internal System.Windows.Forms.Button BtnKeyOption;
-        internal System.Windows.Forms.Button BtnKeyData2;
-        internal System.Windows.Forms.Button BtnLog2;
-        internal System.Windows.Forms.Label Q_kana;
-        internal System.Windows.Forms.Button BtnRemove;
-        internal System.Windows.Forms.Button BtnBack3;
-        internal System.Windows.Forms.Panel PnlKeyDate;
-        internal System.Windows.Forms.Label LblFileName;
-        internal System.Windows.Forms.Label LblSurvive;
-        internal System.Windows.Forms.Label LblTry;
-        internal System.Windows.Forms.Label LblClear;
-        internal System.Windows.Forms.Label LblRank5;
-        internal System.Windows.Forms.Label LblRank4;
-        internal System.Windows.Forms.Label LblRank3;
-        internal System.Windows.Forms.Button BtnEnd;
-        internal System.Windows.Forms.Label LblRank2;
-        internal System.Windows.Forms.Label LblRank1;
-        internal System.Windows.Forms.Panel PnlLog;
-        internal System.Windows.Forms.Button BtnBack2;
-        internal System.Windows.Forms.Panel Panel3;
-        internal System.Windows.Forms.PictureBox PictureBox3;
-        internal System.Windows.Forms.PictureBox PictureBox2;
-        internal System.Windows.Forms.Label Label16;
-        internal System.Windows.Forms.Button BtnStart;
-        internal System.Windows.Forms.Button BtnExit;
-        internal System.Windows.Forms.Label Label12;
-        internal System.Windows.Forms.Panel Panel45;
-        internal System.Windows.Forms.PictureBox PictureBox1;
+        private System.Windows.Forms.RadioButton _RdiL;
+        private System.Windows.Forms.RadioButton _RdiX;
+        private System.Windows.Forms.RadioButton _RdiLow;
+        private System.Windows.Forms.GroupBox _GroupBox22;
+        private System.Windows.Forms.RadioButton _RdiTi;
+        private System.Windows.Forms.RadioButton _RdiChi;
+        private System.Windows.Forms.GroupBox _GroupBox23;
+        private System.Windows.Forms.RadioButton _RdiHu;
+        private System.Windows.Forms.RadioButton _RdiFu;
+        private System.Windows.Forms.GroupBox _GroupBox24;
+        private System.Windows.Forms.Panel _PnlKeyOption;
+        private System.Windows.Forms.Button _BtnKeyOption;
+        private System.Windows.Forms.Button _BtnKeyData2;
+        private System.Windows.Forms.Button _BtnLog2;
+        private System.Windows.Forms.Label _Q_kana;
+        private System.Windows.Forms.Button _BtnRemove;
+        private System.Windows.Forms.Button _BtnBack3;
+        private System.Windows.Forms.Panel _PnlKeyDate;
+        private System.Windows.Forms.Label _LblFileName;
+        private System.Windows.Forms.Label _LblSurvive;
+        private System.Windows.Forms.Label _LblTry;
+        private System.Windows.Forms.Label _LblClear;
+        private System.Windows.Forms.Label _LblRank5;
+        private System.Windows.Forms.Label _LblRank4;
+        private System.Windows.Forms.Label _LblRank3;
+        private System.Windows.Forms.Label _LblRank2;
+        private System.Windows.Forms.Label _LblRank1;
+        private System.Windows.Forms.Panel _PnlLog;
+        private System.Windows.Forms.Button _BtnBack2;
+        private System.Windows.Forms.Panel _Panel3;
+        private System.Windows.Forms.PictureBox _PictureBox3;
+        private System.Windows.Forms.PictureBox _PictureBox2;
+        private System.Windows.Forms.Label _Label16;
+        private System.Windows.Forms.Button _BtnExit;
+        private System.Windows.Forms.Label _Label12;
+        private System.Windows.Forms.Panel _Panel45;
+        private System.Windows.Forms.PictureBox _PictureBox1;
         /// <summary>
         /// PicBar and PicBarDestin are two bars for progress and its destination, shown with the
         /// target settings in PnlTarget.
         /// </summary>
-        internal System.Windows.Forms.PictureBox PicBar;
-        internal System.Windows.Forms.PictureBox PicBarDestin;
-        internal System.Windows.Forms.Panel Panel53;
-        internal System.Windows.Forms.Panel PnlOption;
-        internal System.Windows.Forms.Panel Panel42;
-        internal System.Windows.Forms.Panel PnlHojo;
-        internal System.Windows.Forms.Panel PnlSyutudai;
-        internal System.Windows.Forms.Label Label10;
-        internal System.Windows.Forms.Panel PnlSyuuryou;
-        internal System.Windows.Forms.Panel PnlHyousiki;
-        internal System.Windows.Forms.Panel PnlTarget;
-        internal System.Windows.Forms.TextBox TxtAim;
+        private System.Windows.Forms.PictureBox _PicBar;
+        private System.Windows.Forms.Panel _Panel42;
+        private System.Windows.Forms.Label _Label10;
         /// <summary>
         /// The target can be off, automatic or custom. Only the custom choice goes with the value
         /// typed into TxtAim, and TagFile.Target carries a per-file target speed.
         /// </summary>
-        internal System.Windows.Forms.RadioButton RdiTargetOff;
-        internal System.Windows.Forms.RadioButton RdiTargetAuto;
-        internal System.Windows.Forms.RadioButton RdiTargetCustom;
         /// <summary>
         /// LblTimeLimit and LblTimeNow show the limit and the elapsed time side by side.
         /// LblMolecule and LblDenomi show a count as numerator over denominator.
         /// </summary>
-        internal System.Windows.Forms.Label LblTimeLimit;
-        internal System.Windows.Forms.Label LblTimeNow;
-        internal System.Windows.Forms.Panel Panel43;
-        internal System.Windows.Forms.Label LblMolecule;
-        internal System.Windows.Forms.Label LblDenomi;
-        internal System.Windows.Forms.Label LblMiss;
-        internal System.Windows.Forms.RadioButton RdiSurvive;
-        internal System.Windows.Forms.Panel Panel2;
-        internal System.Windows.Forms.Panel PnlStatement;
+        private System.Windows.Forms.Label _LblTimeLimit;
+        private System.Windows.Forms.Label _LblTimeNow;
+        private System.Windows.Forms.Panel _Panel43;
+        private System.Windows.Forms.Label _LblMolecule;
+        private System.Windows.Forms.Label _LblDenomi;
+        private System.Windows.Forms.Label _LblMiss;
+        private System.Windows.Forms.RadioButton _RdiSurvive;
+        private System.Windows.Forms.Panel _Panel2;
+        private System.Windows.Forms.Panel _PnlStatement;
 
         #region 変数宣言
 
@@ -355,6 +294,8 @@ namespace KeyMaster
             public float Target;
             //Xキー使用フラグ。
             public bool UseX;
+            public int Fnum;
+            public string[] Fname;
         }
 
         //・ファイルデータ読込。'初期化。
@@ -380,6 +321,9 @@ namespace KeyMaster
 
             //同じキー連射でないと、TrueにしてDel()。
             public bool Del;
+            public int Press;
+            public int Miss;
+            public float Speed;
         }
 
         //・何回記録した？（全ロードで增加／消されると減少）
