@@ -17,8 +17,9 @@ namespace KeyMaster
 			}
 			else if (keyData == Keys.Down)
 			{
-				this.RdiTargetOff.Checked = true;
+				// Focus first: leaving the box empty would otherwise set the target to automatic.
 				this.RdiTargetOff.Focus();
+				this.RdiTargetOff.Checked = true;
 			}
 			else if (keyData == Keys.Up)
 			{

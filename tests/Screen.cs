@@ -39,6 +39,12 @@ namespace KeyMaster.Tests
 
 		protected string Read(string path) => File.ReadAllText(Path.Combine(Dir, path));
 
+		protected void Write(string path, string text)
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Dir, path)));
+			File.WriteAllText(Path.Combine(Dir, path), text);
+		}
+
 		protected Form1 Open()
 		{
 			var f = new Form1();
@@ -55,15 +61,22 @@ namespace KeyMaster.Tests
 			while (sw.ElapsedMilliseconds < ms) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
 		}
 
-		/// <summary>One key on a text box, raised as Windows Forms raises it: KeyDown, KeyPress, the text, KeyUp.</summary>
-		protected static void Key(TextBox box, char ch)
+		static Keys Code(char ch) => char.IsLetterOrDigit(ch) ? (Keys)char.ToUpperInvariant(ch) : Keys.None;
+
+		/// <summary>A key held down on a text box: KeyDown, KeyPress, then the text it adds.</summary>
+		protected static void Down(TextBox box, char ch)
 		{
-			var code = char.IsLetterOrDigit(ch) ? (Keys)char.ToUpperInvariant(ch) : Keys.None;
-			Raise(box, "OnKeyDown", new KeyEventArgs(code));
+			Raise(box, "OnKeyDown", new KeyEventArgs(Code(ch)));
 			var press = new KeyPressEventArgs(ch);
 			Raise(box, "OnKeyPress", press);
 			if (!press.Handled && box.Enabled) box.Text += ch;
-			Raise(box, "OnKeyUp", new KeyEventArgs(code));
+		}
+
+		/// <summary>One key, raised as Windows Forms raises it: KeyDown, KeyPress, the text, KeyUp.</summary>
+		protected static void Key(TextBox box, char ch)
+		{
+			Down(box, ch);
+			Raise(box, "OnKeyUp", new KeyEventArgs(Code(ch)));
 		}
 
 		protected static void Type(TextBox box, string text)
@@ -71,18 +84,31 @@ namespace KeyMaster.Tests
 			foreach (var ch in text) Key(box, ch);
 		}
 
-		static void Raise(Control c, string name, EventArgs e) =>
+		protected static void Raise(Control c, string name, EventArgs e) =>
 			typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
 
-		/// <summary>Types every question of the run as it is asked; returns the readings asked for.</summary>
+		/// <summary>
+		/// Types every question of the run as it is asked, each after a timer tick, so that the
+		/// run takes time; returns the readings asked for.
+		/// </summary>
 		protected static List<string> TypeRun(Form1 f)
 		{
 			var asked = new List<string>();
 			while (f.PnlKeyTouch.Visible)
 			{
+				Wait(150);
 				asked.Add(f.Q_alph.Text);
 				Type(f.Ans, f.Q_alph.Text);
 			}
+			return asked;
+		}
+
+		/// <summary>Starts a run with the options shown, types it through and goes back to the file list.</summary>
+		protected static List<string> Run(Form1 f)
+		{
+			f.BtnStart.PerformClick();
+			var asked = TypeRun(f);
+			f.BtnBack.PerformClick();
 			return asked;
 		}
 
