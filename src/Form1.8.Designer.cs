@@ -74,8 +74,8 @@ namespace KeyMaster
 			this.BtnBack2 = new Button();
 			this.BtnKeyData2 = new Button();
 			this.Panel3 = new Panel();
-			this.PictureBox3 = new PictureBox();
 			this.PictureBox2 = new PictureBox();
+			this.PictureBox3 = new PictureBox();
 			this.LblResult1 = new Label();
 			this.LblResult2 = new Label();
 			this.LblResult3 = new Label();
@@ -287,7 +287,7 @@ namespace KeyMaster
 			//
 			// PnlLog
 			//
-			this.PnlLog.Controls.AddRange(new Control[] { this.LblFileName, this.Label16, this.LblTry, this.Label12, this.LblClear, this.Label26, this.LblSurvive, this.Label25, this.LblRank1, this.LblRank2, this.LblRank3, this.LblRank4, this.LblRank5, this.BtnBack2, this.BtnKeyData2, this.Panel3, this.PictureBox3, this.PictureBox2 });
+			this.PnlLog.Controls.AddRange(new Control[] { this.LblFileName, this.Label16, this.LblTry, this.Label12, this.LblClear, this.Label26, this.LblSurvive, this.Label25, this.LblRank1, this.LblRank2, this.LblRank3, this.LblRank4, this.LblRank5, this.BtnBack2, this.BtnKeyData2, this.Panel3, this.PictureBox2, this.PictureBox3 });
 			this.PnlLog.Location = new Point(270, 10);
 			this.PnlLog.Size = new Size(380, 440);
 			this.PnlLog.Visible = false;
@@ -559,12 +559,21 @@ namespace KeyMaster
 			//
 			// Panel42
 			//
+			this.Panel42.Location = new Point(10, 298);
+			this.Panel42.Size = new Size(360, 2);
+			this.Panel42.BackColor = Color.Silver;
 			//
 			// Panel2
 			//
+			this.Panel2.Location = new Point(10, 382);
+			this.Panel2.Size = new Size(360, 2);
+			this.Panel2.BackColor = Color.Silver;
 			//
 			// PnlStatement
 			//
+			this.PnlStatement.Location = new Point(10, 348);
+			this.PnlStatement.Size = new Size(360, 30);
+			this.PnlStatement.BorderStyle = BorderStyle.FixedSingle;
 			//
 			// LblFileName
 			//
@@ -649,12 +658,19 @@ namespace KeyMaster
 			//
 			// Panel3
 			//
-			//
-			// PictureBox3
-			//
+			this.Panel3.Location = new Point(10, 114);
+			this.Panel3.Size = new Size(360, 2);
+			this.Panel3.BackColor = Color.Silver;
 			//
 			// PictureBox2
 			//
+			this.PictureBox2.Location = new Point(10, 280);
+			this.PictureBox2.Size = new Size(64, 64);
+			//
+			// PictureBox3
+			//
+			this.PictureBox3.Location = new Point(84, 280);
+			this.PictureBox3.Size = new Size(64, 64);
 			//
 			// LblResult1
 			//
@@ -724,6 +740,8 @@ namespace KeyMaster
 			//
 			// PictureBox4
 			//
+			this.PictureBox4.Location = new Point(10, 290);
+			this.PictureBox4.Size = new Size(64, 64);
 			//
 			// GroupBox8
 			//
@@ -1104,6 +1122,9 @@ namespace KeyMaster
 			//
 			// Panel44
 			//
+			this.Panel44.Location = new Point(260, 289);
+			this.Panel44.Size = new Size(370, 2);
+			this.Panel44.BackColor = Color.Silver;
 			//
 			// Q_kana_Cover
 			//
@@ -1649,63 +1670,122 @@ namespace KeyMaster
 			//
 			// Panel43
 			//
+			this.Panel43.Location = new Point(20, 53);
+			this.Panel43.Size = new Size(600, 2);
+			this.Panel43.BackColor = Color.Silver;
 			//
 			// Panel45
 			//
+			this.Panel45.Location = new Point(20, 88);
+			this.Panel45.Size = new Size(600, 2);
+			this.Panel45.BackColor = Color.Silver;
 			//
 			// Panel14
 			//
+			this.Panel14.Location = new Point(20, 124);
+			this.Panel14.Size = new Size(600, 2);
+			this.Panel14.BackColor = Color.Silver;
 			//
 			// Panel15
 			//
+			this.Panel15.Location = new Point(20, 154);
+			this.Panel15.Size = new Size(600, 2);
+			this.Panel15.BackColor = Color.Silver;
 			//
 			// Panel16
 			//
+			this.Panel16.Location = new Point(20, 182);
+			this.Panel16.Size = new Size(600, 2);
+			this.Panel16.BackColor = Color.Silver;
 			//
 			// Panel17
 			//
+			this.Panel17.Location = new Point(20, 216);
+			this.Panel17.Size = new Size(600, 2);
+			this.Panel17.BackColor = Color.Silver;
 			//
 			// Panel18
 			//
+			this.Panel18.Location = new Point(20, 433);
+			this.Panel18.Size = new Size(40, 3);
+			this.Panel18.BackColor = Color.Silver;
 			//
 			// Panel19
 			//
+			this.Panel19.Location = new Point(64, 433);
+			this.Panel19.Size = new Size(40, 3);
+			this.Panel19.BackColor = Color.Silver;
 			//
 			// Panel20
 			//
+			this.Panel20.Location = new Point(108, 433);
+			this.Panel20.Size = new Size(40, 3);
+			this.Panel20.BackColor = Color.Silver;
 			//
 			// Panel21
 			//
+			this.Panel21.Location = new Point(152, 433);
+			this.Panel21.Size = new Size(40, 3);
+			this.Panel21.BackColor = Color.Silver;
 			//
 			// Panel22
 			//
+			this.Panel22.Location = new Point(196, 433);
+			this.Panel22.Size = new Size(40, 3);
+			this.Panel22.BackColor = Color.Silver;
 			//
 			// Panel23
 			//
+			this.Panel23.Location = new Point(240, 433);
+			this.Panel23.Size = new Size(40, 3);
+			this.Panel23.BackColor = Color.Silver;
 			//
 			// Panel24
 			//
+			this.Panel24.Location = new Point(284, 433);
+			this.Panel24.Size = new Size(40, 3);
+			this.Panel24.BackColor = Color.Silver;
 			//
 			// Panel25
 			//
+			this.Panel25.Location = new Point(328, 433);
+			this.Panel25.Size = new Size(40, 3);
+			this.Panel25.BackColor = Color.Silver;
 			//
 			// Panel26
 			//
+			this.Panel26.Location = new Point(372, 433);
+			this.Panel26.Size = new Size(40, 3);
+			this.Panel26.BackColor = Color.Silver;
 			//
 			// Panel27
 			//
+			this.Panel27.Location = new Point(416, 433);
+			this.Panel27.Size = new Size(40, 3);
+			this.Panel27.BackColor = Color.Silver;
 			//
 			// Panel28
 			//
+			this.Panel28.Location = new Point(460, 433);
+			this.Panel28.Size = new Size(40, 3);
+			this.Panel28.BackColor = Color.Silver;
 			//
 			// Panel29
 			//
+			this.Panel29.Location = new Point(504, 433);
+			this.Panel29.Size = new Size(40, 3);
+			this.Panel29.BackColor = Color.Silver;
 			//
 			// Panel30
 			//
+			this.Panel30.Location = new Point(548, 433);
+			this.Panel30.Size = new Size(40, 3);
+			this.Panel30.BackColor = Color.Silver;
 			//
 			// PictureBox1
 			//
+			this.PictureBox1.Location = new Point(592, 433);
+			this.PictureBox1.Size = new Size(28, 3);
 			//
 			// PicNewRec
 			//
@@ -1822,24 +1902,45 @@ namespace KeyMaster
 			//
 			// Panel46
 			//
+			this.Panel46.Location = new Point(20, 71);
+			this.Panel46.Size = new Size(280, 1);
+			this.Panel46.BackColor = Color.Silver;
 			//
 			// Panel47
 			//
+			this.Panel47.Location = new Point(20, 96);
+			this.Panel47.Size = new Size(280, 1);
+			this.Panel47.BackColor = Color.Silver;
 			//
 			// Panel48
 			//
+			this.Panel48.Location = new Point(20, 121);
+			this.Panel48.Size = new Size(280, 1);
+			this.Panel48.BackColor = Color.Silver;
 			//
 			// Panel49
 			//
+			this.Panel49.Location = new Point(20, 146);
+			this.Panel49.Size = new Size(280, 1);
+			this.Panel49.BackColor = Color.Silver;
 			//
 			// Panel50
 			//
+			this.Panel50.Location = new Point(20, 171);
+			this.Panel50.Size = new Size(280, 1);
+			this.Panel50.BackColor = Color.Silver;
 			//
 			// Panel51
 			//
+			this.Panel51.Location = new Point(20, 196);
+			this.Panel51.Size = new Size(280, 1);
+			this.Panel51.BackColor = Color.Silver;
 			//
 			// Panel52
 			//
+			this.Panel52.Location = new Point(20, 252);
+			this.Panel52.Size = new Size(600, 1);
+			this.Panel52.BackColor = Color.Silver;
 			this.RdiTurn.Checked = true;
 			this.RdiNormal.Checked = true;
 			this.RdiComplete.Checked = true;
