@@ -33,6 +33,8 @@ namespace KeyMaster
 			// TrySave can set it again for this run.
 			RankIn = false;
 
+			// Misses on a question left unfinished (quit, time or miss limit) count too.
+			NumofMiss += PerMiss;
 			OutputResult();
 
 			Ans.Enabled = false;

@@ -145,6 +145,7 @@ namespace KeyMaster.Tests
 			Key(f.Ans, 'a');
 			Assert.Equal("2回ミスをしました。", Box(f, () => Key(f.Ans, 'x')));
 			Assert.True(f.PnlResult.Visible);
+			Assert.Equal("2", f.LblNumofMiss.Text.Trim());
 			Assert.Equal("[aiueo]は\r\n2回の誤入力をしました。", f.LblTellMiss.Text);
 		}
 
