@@ -855,8 +855,8 @@ namespace KeyMaster
 			Buf = Microsoft.VisualBasic.FileSystem.Dir( TmpDir + "*.kb", FileAttribute.Normal );
 
 			File.Fname = new string[5];
-			// Dir returns an empty string (null under Mono) when there are no more matches. Each name has its
-			// 3-character ".kb" extension stripped before it is stored.
+			// Dir returns an empty string, or null under Mono, when there are no more matches. Each
+			// name has its 3-character ".kb" extension stripped before it is stored.
 			while( !string.IsNullOrEmpty( Buf ) & Buf != "\r" ) {
 
 				File.Fname = (string[]) Utils.CopyArray( File.Fname, new string[File.Fnum + 1] );

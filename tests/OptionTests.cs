@@ -5,12 +5,6 @@ namespace KeyMaster.Tests
 {
 	public class OptionTests : Screen
 	{
-		static void Choose(Form1 f, string name)
-		{
-			foreach (var r in new[] { f.Rdi1st, f.Rdi2nd, f.Rdi3rd, f.Rdi4th, f.Rdi5th })
-				if (r.Visible && r.Text == name) r.Checked = true;
-		}
-
 		[Fact]
 		public void TargetSpeedAutomaticTypedAndFallingBack()
 		{

@@ -53,14 +53,14 @@ namespace KeyMaster.Tests
 			Write("Log/r.dat", Entries("999", "999", "999", "999", "999"));
 			Write("Log/d.dat", "abc\n-5\n");
 			var f = Open();
-			foreach (var r in new[] { f.Rdi1st, f.Rdi2nd }) if (r.Text == "r") r.Checked = true;
+			Choose(f, "r");
 			f.BtnStart.PerformClick();
 			TypeRun(f);
 			Assert.False(f.PicNewRec.Visible);
 			Assert.Equal("999.0", Lines("Log/r.dat")[12]);
 			f.BtnBack.PerformClick();
 
-			foreach (var r in new[] { f.Rdi1st, f.Rdi2nd }) if (r.Text == "d") r.Checked = true;
+			Choose(f, "d");
 			f.BtnLog.PerformClick();
 			Assert.False(f.LblRank1.Visible);
 			Assert.Equal("0", f.LblTry.Text);

@@ -54,6 +54,13 @@ namespace KeyMaster.Tests
 			return f;
 		}
 
+		/// <summary>Chooses the question file NAME on the page shown.</summary>
+		protected static void Choose(Form1 f, string name)
+		{
+			foreach (var r in new[] { f.Rdi1st, f.Rdi2nd, f.Rdi3rd, f.Rdi4th, f.Rdi5th })
+				if (r.Visible && r.Text == name) r.Checked = true;
+		}
+
 		/// <summary>Keeps the message loop running, so Timer1 counts tenths of a second.</summary>
 		protected static void Wait(int ms)
 		{
