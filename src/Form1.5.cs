@@ -775,6 +775,10 @@ namespace KeyMaster
 			{
 				text += "/";
 			}
+			if (!Directory.Exists(text + "KeyLog"))
+			{
+				Directory.CreateDirectory(FileSystem.CurDir() + "/KeyLog");
+			}
 			text += "KeyLog/";
 			string text2 = "KeyDate.dat";
 			checked

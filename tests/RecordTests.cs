@@ -71,6 +71,13 @@ namespace KeyMaster.Tests
 		{
 			Kb("k", "あ", "ab");
 			var f = Open();
+			f.BtnLog.PerformClick();
+			f.BtnKeyData2.PerformClick();
+			f.BtnRemove.PerformClick();
+			Assert.True(f.PnlKeyDate.Visible);
+			Assert.Equal("A", f.LblResult3.Text.Split('\n')[0].Trim());
+			Assert.Equal(49 * 4, Lines("KeyLog/KeyDate.dat").Length);
+			f.BtnBack3.PerformClick();
 			f.BtnStart.PerformClick();
 			Key(f.Ans, 'x');
 			TypeRun(f);
