@@ -46,7 +46,7 @@ namespace KeyMaster
 						//最初の文字を消す
 					}
 					PressCorrectKey = true;
-					if (ChkTwinkle.Checked) {
+					if (ChkTwinkle.Checked & Pressing != null) {
 						Pressing.BackColor = Color.LightBlue;
 					}
 					// Elapsed ticks since the last correct key are added to this key's total, so
@@ -61,7 +61,7 @@ namespace KeyMaster
 					break;
 				case false:
 					PressCorrectKey = false;
-					if (ChkTwinkle.Checked) {
+					if (ChkTwinkle.Checked & Pressing != null) {
 						Pressing.BackColor = Color.LightCoral;
 					}
 					KBdate[a].Miss += 1;
@@ -82,7 +82,8 @@ namespace KeyMaster
 						if (NumofMiss + PerMiss >= MissMax) {
 							Timer1.Enabled = false;
 							Interaction.MsgBox(Conversions.ToString(MissMax) + "回ミスをしました。");
-							Pressing.BackColor = Color.Gainsboro;
+							if (Pressing != null)
+								Pressing.BackColor = Color.Gainsboro;
 							EndKeyTouch();
 						}
 					}
@@ -189,7 +190,7 @@ namespace KeyMaster
 				return Label8;
 			if (StringType.StrCmp(a_2, "9", false) == 0 | StringType.StrCmp(a_2, ")", false) == 0)
 				return Label9;
-			if (StringType.StrCmp(a_2, "0", false) == 0 | StringType.StrCmp(a_2, "~", false) == 0)
+			if (StringType.StrCmp(a_2, "0", false) == 0)
 				return Label0;
 			if (StringType.StrCmp(a_2, "-", false) == 0 | StringType.StrCmp(a_2, "=", false) == 0)
 				return LabelMinus;

@@ -100,7 +100,7 @@ namespace KeyMaster
 		{
 			// time counts timer ticks of a tenth of a second, so time / 10 is seconds; e.g. time
 			// 754 gives 75.4 s, shown as " 1:15.40".
-			LblTime.Text = Conversion.Str(checked((long)Math.Round((double)(time / 10f))) / 60L) + ":" + Strings.Format(time / 10f % 60f, "00.00");
+			LblTime.Text = Conversion.Str(checked((long)Math.Floor((double)(time / 10f))) / 60L) + ":" + Strings.Format(time / 10f % 60f, "00.00");
 			LblNumofPress.Text = Conversion.Str(NumofPress);
 			LblNumofMiss.Text = Conversion.Str(NumofMiss);
 			// Miss rate is taken over all keystrokes, misses plus correct presses; e.g. 5 misses
@@ -685,7 +685,7 @@ namespace KeyMaster
 			{
 				TxtAim.Text = "";
 			}
-			else if (checked(Conversions.ToInteger(TxtAim.Text) < 0))
+			else if (checked(Math.Abs(Conversions.ToDouble(TxtAim.Text)) > int.MaxValue || Conversions.ToInteger(TxtAim.Text) < 0))
 			{
 				TxtAim.Text = "";
 			}
@@ -713,7 +713,7 @@ namespace KeyMaster
 			{
 				TxtNumber.Text = "";
 			}
-			else if (checked(Conversions.ToInteger(TxtNumber.Text) < 0))
+			else if (checked(Math.Abs(Conversions.ToDouble(TxtNumber.Text)) > int.MaxValue || Conversions.ToInteger(TxtNumber.Text) < 0))
 			{
 				TxtNumber.Text = "";
 			}
@@ -725,7 +725,7 @@ namespace KeyMaster
 			{
 				TxtTime.Text = "";
 			}
-			else if (checked(Conversions.ToInteger(TxtTime.Text) < 0))
+			else if (checked(Math.Abs(Conversions.ToDouble(TxtTime.Text)) > int.MaxValue || Conversions.ToInteger(TxtTime.Text) < 0))
 			{
 				TxtTime.Text = "";
 			}

@@ -75,13 +75,13 @@ namespace KeyMaster
 
 		private void TxtMiss_TextChanged(object sender, EventArgs e)
 		{
-			// Any text that isn't a non-negative number is cleared, which leaves the miss box
-			// empty rather than invalid.
+			// Any text that isn't a non-negative number within the integer range is cleared, which
+			// leaves the miss box empty rather than invalid.
 			if (!Information.IsNumeric(this.TxtMiss.Text))
 			{
 				this.TxtMiss.Text = "";
 			}
-			else if (Conversions.ToInteger(this.TxtMiss.Text) < 0)
+			else if (Math.Abs(Conversions.ToDouble(this.TxtMiss.Text)) > int.MaxValue || Conversions.ToInteger(this.TxtMiss.Text) < 0)
 			{
 				this.TxtMiss.Text = "";
 			}
@@ -294,12 +294,12 @@ namespace KeyMaster
 			case '9':
 				return 8;
 			case '0':
-			case '~':
 				return 9;
 			case '-':
 			case '=':
 				return 10;
 			case '^':
+			case '~':
 				return 11;
 			case '\\':
 			case '|':
@@ -1028,7 +1028,7 @@ namespace KeyMaster
 						break;
 					}
 					char c = strings[num + 3];
-					if (this.NextCharIsCap(c))
+					if (this.NextCharIsCap(char.ToLowerInvariant(c)))
 					{
 						strings = strings.Remove(num, 3);
 						strings = strings.Insert(num, Conversions.ToString(c));

@@ -97,11 +97,12 @@ namespace KeyMaster
 		}
 
 		/// <summary>
-		/// Restarting T mid-jump begins a fresh arc from the current height.
+		/// Restarting T mid-jump begins a fresh arc from the baseline.
 		/// </summary>
 		private void PicNewRec_Click(object sender, EventArgs e)
 		{
 			T = 0;
+			Jump = 0;
 			Jflag = true;
 		}
 	}

@@ -143,7 +143,7 @@ namespace KeyMaster.Tests
 			Key(f.Ans, 'x');
 			Assert.Equal("1", f.LblMiss.Text);
 			Key(f.Ans, 'a');
-			Assert.Equal("2回ミスをしました。", Box(f, () => Key(f.Ans, 'x')));
+			Assert.Equal("2回ミスをしました。", Box(f, () => Key(f.Ans, '¥')));
 			Assert.True(f.PnlResult.Visible);
 			Assert.Equal("2", f.LblNumofMiss.Text.Trim());
 			Assert.Equal("[aiueo]は\r\n2回の誤入力をしました。", f.LblTellMiss.Text);
@@ -219,7 +219,10 @@ namespace KeyMaster.Tests
 			Assert.True(f.PnlKeyTouch.Visible);
 			Assert.False(f.PnlResult.Visible);
 			Assert.Equal("1", f.LblDenomi.Text);
-			Assert.Equal(new[] { "ai" }, TypeRun(f));
+			var tick = typeof(System.Windows.Forms.Timer).GetMethod("OnTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			for (int i = 0; i < 598; i++) tick.Invoke(f.Timer1, new object[] { System.EventArgs.Empty });
+			Type(f.Ans, "ai");
+			Assert.Equal(" 0:59.80", f.LblTime.Text);
 
 			f.BtnBack.PerformClick();
 			Assert.True(f.PnlFileSelect.Visible && f.PnlOption.Visible);
