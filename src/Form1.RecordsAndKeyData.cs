@@ -186,22 +186,10 @@ namespace KeyMaster
 			{
 				FileSystem.FileOpen(1, this.TryName(Conversions.ToString(filename)), OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
 			}
-			FileSystem.PrintLine(1, new object[]
-			{
-				Conversions.ToString(this.TryDate.Challenge)
-			});
-			FileSystem.PrintLine(1, new object[]
-			{
-				Conversions.ToString(this.TryDate.Clear)
-			});
-			FileSystem.PrintLine(1, new object[]
-			{
-				Conversions.ToString(this.TryDate.Survive)
-			});
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Challenge));
+			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Clear));
+			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Survive));
+			FileSystem.FileClose(1);
 		}
 
 		/// <summary>
@@ -234,10 +222,7 @@ namespace KeyMaster
 			this.TryDate.Challenge = num;
 			this.TryDate.Clear = num2;
 			this.TryDate.Survive = num3;
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.FileClose(1);
 		}
 
 		private string TryName(string filename)
@@ -652,10 +637,7 @@ namespace KeyMaster
 				}
 				while (num <= 48);
 			}
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.FileClose(1);
 		}
 
 		private void KeyDateSave()
@@ -732,29 +714,14 @@ namespace KeyMaster
 				int num = 0;
 				do
 				{
-					FileSystem.PrintLine(1, new object[]
-					{
-						"--- " + Conversions.ToString(Key[num]) + " ---"
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						Strings.Trim(Conversions.ToString((double)this.KBdate[num].Press))
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						Strings.Trim(Conversions.ToString((double)this.KBdate[num].Miss))
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						Strings.Trim(Conversion.Str(this.KBdate[num].Speed))
-					});
+					FileSystem.PrintLine(1, "--- " + Conversions.ToString(Key[num]) + " ---");
+					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString((double)this.KBdate[num].Press)));
+					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString((double)this.KBdate[num].Miss)));
+					FileSystem.PrintLine(1, Strings.Trim(Conversion.Str(this.KBdate[num].Speed)));
 					num++;
 				}
 				while (num <= 48);
-				FileSystem.FileClose(new int[]
-				{
-					1
-				});
+				FileSystem.FileClose(1);
 			}
 		}
 
@@ -789,29 +756,14 @@ namespace KeyMaster
 				{
 					// Writes the same four-line-per-key layout as KeyDateSave, with numbered
 					// headers, so KeyDateLoad can read the reset file.
-					FileSystem.PrintLine(1, new object[]
-					{
-						"--- " + Strings.Format(i, "00") + " ---"
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						0
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						0
-					});
-					FileSystem.PrintLine(1, new object[]
-					{
-						0.0
-					});
+					FileSystem.PrintLine(1, "--- " + Strings.Format(i, "00") + " ---");
+					FileSystem.PrintLine(1, 0);
+					FileSystem.PrintLine(1, 0);
+					FileSystem.PrintLine(1, 0.0);
 					i++;
 				}
 				while (i <= 48);
-				FileSystem.FileClose(new int[]
-				{
-					1
-				});
+				FileSystem.FileClose(1);
 				// Reloading from the file just written refreshes the in-memory counts and the
 				// on-screen table to zero.
 				this.KeyDateLoad();

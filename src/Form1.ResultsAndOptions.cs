@@ -205,10 +205,7 @@ namespace KeyMaster
 				}
 			}
 
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.FileClose(1);
 		}
 
 		/// <summary>
@@ -792,10 +789,7 @@ namespace KeyMaster
 				num2 = checked(num2 + 1);
 			}
 			while (num2 <= 4);
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.FileClose(1);
 		}
 
 		/// <summary>
@@ -874,25 +868,13 @@ namespace KeyMaster
 			int num = 0;
 			do
 			{
-				FileSystem.PrintLine(1, new object[]
-				{
-					Strings.Format(Ranking[num].Speed, "0.0")
-				});
-				FileSystem.PrintLine(1, new object[]
-				{
-					Strings.Format(Ranking[num].NumMiss, "0")
-				});
-				FileSystem.PrintLine(1, new object[]
-				{
-					Ranking[num].Day
-				});
+				FileSystem.PrintLine(1, Strings.Format(Ranking[num].Speed, "0.0"));
+				FileSystem.PrintLine(1, Strings.Format(Ranking[num].NumMiss, "0"));
+				FileSystem.PrintLine(1, Ranking[num].Day);
 				num = checked(num + 1);
 			}
 			while (num <= 4);
-			FileSystem.FileClose(new int[]
-			{
-				1
-			});
+			FileSystem.FileClose(1);
 		}
 
 		private void NewRanking()
