@@ -180,12 +180,9 @@ namespace KeyMaster
 			}
 		}
 
-		private void TrySave(object filename)
+		private void TrySave(string filename)
 		{
-			checked
-			{
-				FileSystem.FileOpen(1, this.TryName(Conversions.ToString(filename)), OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
-			}
+			FileSystem.FileOpen(1, this.TryName(filename), OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
 			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Challenge));
 			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Clear));
 			FileSystem.PrintLine(1, Conversions.ToString(this.TryDate.Survive));
@@ -196,14 +193,11 @@ namespace KeyMaster
 		/// If the file can't be opened, all three counts fall back to 0 so a first-time file shows
 		/// an empty history.
 		/// </summary>
-		private void TryLoad(object filename)
+		private void TryLoad(string filename)
 		{
 			try
 			{
-				checked
-				{
-					FileSystem.FileOpen(1, this.TryName(Conversions.ToString(filename)), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
-				}
+				FileSystem.FileOpen(1, this.TryName(filename), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			}
 			catch (Exception ex)
 			{
@@ -216,12 +210,9 @@ namespace KeyMaster
 			}
 			// The values are read in the same order TrySave writes them: challenge, clear,
 			// survive.
-			int num = Conversions.ToInteger(this.LoadCheck(1));
-			int num2 = Conversions.ToInteger(this.LoadCheck(1));
-			int num3 = Conversions.ToInteger(this.LoadCheck(1));
-			this.TryDate.Challenge = num;
-			this.TryDate.Clear = num2;
-			this.TryDate.Survive = num3;
+			this.TryDate.Challenge = Conversions.ToInteger(this.LoadCheck(1));
+			this.TryDate.Clear = Conversions.ToInteger(this.LoadCheck(1));
+			this.TryDate.Survive = Conversions.ToInteger(this.LoadCheck(1));
 			FileSystem.FileClose(1);
 		}
 
@@ -844,14 +835,12 @@ namespace KeyMaster
 		/// </summary>
 		private void ItwasEnglish(string[] cpy)
 		{
-			int num = 0;
 			checked
 			{
-				int num2 = this.record - 1;
-				for (int i = num; i <= num2; i++)
+				for (int i = 0; i <= this.record - 1; i++)
 				{
-					Form1.TagEnglishSpell tes = this.EnglishPoint(cpy[i]);
-					Form1.TagEnglishSpell tagEnglishSpell = this.EnglishPoint(this.Questions[i].Q_alph);
+					TagEnglishSpell tes = this.EnglishPoint(cpy[i]);
+					TagEnglishSpell tagEnglishSpell = this.EnglishPoint(this.Questions[i].Q_alph);
 					while (this.IsEnglish(tagEnglishSpell))
 					{
 						// When a ">>" comes before its "<<", it is swapped for a "$$$" mark in
@@ -879,11 +868,9 @@ namespace KeyMaster
 		private void SpellChange()
 		{
 			this.KeyDecide();
-			int num = 0;
 			checked
 			{
-				int num2 = this.record - 1;
-				for (int i = num; i <= num2; i++)
+				for (int i = 0; i <= this.record - 1; i++)
 				{
 					this.MyGekidalize(ref this.Questions[i].Q_alph);
 					this.Questions[i].Q_alph = this.MyGekidaCodeToChar(this.Questions[i].Q_alph);
@@ -900,7 +887,7 @@ namespace KeyMaster
 		/// Replaces the span in Str1 with the text between the markers in CpyStr, then removes
 		/// CpyStr's markers, the "&gt;&gt;" first so the "&lt;&lt;" position stays valid.
 		/// </summary>
-		private void MoveString(Form1.TagEnglishSpell CpyTes, Form1.TagEnglishSpell Tes, ref string CpyStr, ref string Str1)
+		private void MoveString(TagEnglishSpell CpyTes, TagEnglishSpell Tes, ref string CpyStr, ref string Str1)
 		{
 			checked
 			{
@@ -914,22 +901,16 @@ namespace KeyMaster
 			}
 		}
 
-		private Form1.TagEnglishSpell EnglishPoint(string spell)
+		private TagEnglishSpell EnglishPoint(string spell)
 		{
 			// Both positions are -1 when a marker is absent; IsEnglish needs both present.
-			int num = spell.IndexOf("<<");
-			int num2;
-			checked
-			{
-				num2 = spell.IndexOf(">>");
-				Form1.TagEnglishSpell result;
-				result.Start = num;
-				result.Finish = num2;
-				return result;
-			}
+			TagEnglishSpell result;
+			result.Start = spell.IndexOf("<<");
+			result.Finish = spell.IndexOf(">>");
+			return result;
 		}
 
-		private bool IsEnglish(Form1.TagEnglishSpell TES)
+		private bool IsEnglish(TagEnglishSpell TES)
 		{
 			return TES.Start > -1 & TES.Finish > -1;
 		}

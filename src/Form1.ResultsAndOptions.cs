@@ -138,8 +138,7 @@ namespace KeyMaster
 		private void PrintQuestion()
 		{
 			int num = order[QstNum];
-			string text = Conversions.ToString(Operators.CompareString(Strings.StrConv(Questions[num].Q_kana, VbStrConv.Wide, 0), Questions[num].Q_kana, false));
-			switch (text == "0" ? 1 : 0)
+			switch (Operators.CompareString(Strings.StrConv(Questions[num].Q_kana, VbStrConv.Wide, 0), Questions[num].Q_kana, false) == 0 ? 1 : 0)
 			{
 				case 1:
 					Q_kana.Font = new Font("ＭＳ Ｐ明朝", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
@@ -172,14 +171,13 @@ namespace KeyMaster
 			// characters 6 to 53.
 			if (Q_alph.Text.Length > 48)
 			{
-				int num2 = order[QstNum];
-				Q_alph.Text = Strings.Left(Questions[num2].Q_alph, checked(48 + PRS));
+				Q_alph.Text = Strings.Left(Questions[num].Q_alph, checked(48 + PRS));
 				Q_alph.Text = Q_alph.Text.Remove(0, PRS);
 			}
 
 			// The cover shows one asterisk per romaji character of the full question, not of the
 			// shortened text.
-			Q_alph_Cover.Text = Conversions.ToString(this.Asterisk());
+			Q_alph_Cover.Text = this.Asterisk();
 		}
 
 		/// <summary>
@@ -188,17 +186,12 @@ namespace KeyMaster
 		/// </summary>
 		private void LoadData(int MaxRec)
 		{
-			Questions = new KeyMaster.Form1.TagQuestions[checked(MaxRec + 1)];
-			unchecked
-			{
-				FileSystem.FileOpen(1, SelectedFile(), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
-			}
+			Questions = new TagQuestions[checked(MaxRec + 1)];
+			FileSystem.FileOpen(1, SelectedFile(), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 
-			int num = 0;
 			checked
 			{
-				int num2 = MaxRec - 1;
-				for (int i = num; i <= num2; i++)
+				for (int i = 0; i <= MaxRec - 1; i++)
 				{
 					Questions[i].Q_kana = FileSystem.LineInput(1);
 					Questions[i].Q_alph = FileSystem.LineInput(1);
@@ -212,26 +205,21 @@ namespace KeyMaster
 		/// Builds a string of asterisks as long as the current question's romaji; for empty romaji
 		/// the result stays null.
 		/// </summary>
-		private object Asterisk()
+		private string Asterisk()
 		{
-			int num = 1;
 			int length = Questions[order[QstNum]].Q_alph.Length;
-			object result;
+			string text = null;
 			checked
 			{
-				int num2 = length;
-				int i = num;
-				string text = default(string);
-				while (i <= num2)
+				int i = 1;
+				while (i <= length)
 				{
 					text += "*";
 					i++;
 				}
-
-				result = text;
 			}
 
-			return result;
+			return text;
 		}
 
 		/// <summary>
@@ -389,7 +377,7 @@ namespace KeyMaster
 		/// Reports whether pressing the key with this label adds text: space does, Return,
 		/// Backspace and Shift do not, and a null label counts as no key.
 		/// </summary>
-		private object IsTextAdded(Label TL)
+		private bool IsTextAdded(Label TL)
 		{
 			bool result;
 			if (TL == SpaceKey)
@@ -639,8 +627,7 @@ namespace KeyMaster
 
 			if (condition == true)
 			{
-				string text = Conversions.ToString(Operators.CompareString(Strings.StrConv(Questions[pnum].Q_kana, VbStrConv.Wide, 0), Questions[pnum].Q_kana, false));
-				switch (text == "0" ? 1 : 0)
+				switch (Operators.CompareString(Strings.StrConv(Questions[pnum].Q_kana, VbStrConv.Wide, 0), Questions[pnum].Q_kana, false) == 0 ? 1 : 0)
 				{
 					case 1:
 						LblNext.Font = new Font("ＭＳ Ｐ明朝", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
@@ -678,11 +665,11 @@ namespace KeyMaster
 
 		private void TxtAim_TextChanged(object sender, EventArgs e)
 		{
-			if (unchecked(Information.IsNumeric(TxtAim.Text) == false))
+			if (Information.IsNumeric(TxtAim.Text) == false)
 			{
 				TxtAim.Text = "";
 			}
-			else if (checked(Math.Abs(Conversions.ToDouble(TxtAim.Text)) > int.MaxValue || Conversions.ToInteger(TxtAim.Text) < 0))
+			else if (Math.Abs(Conversions.ToDouble(TxtAim.Text)) > int.MaxValue || Conversions.ToInteger(TxtAim.Text) < 0)
 			{
 				TxtAim.Text = "";
 			}
@@ -706,11 +693,11 @@ namespace KeyMaster
 
 		private void TxtNumber_TextChanged(object sender, EventArgs e)
 		{
-			if (unchecked(Information.IsNumeric(TxtNumber.Text) == false))
+			if (Information.IsNumeric(TxtNumber.Text) == false)
 			{
 				TxtNumber.Text = "";
 			}
-			else if (checked(Math.Abs(Conversions.ToDouble(TxtNumber.Text)) > int.MaxValue || Conversions.ToInteger(TxtNumber.Text) < 0))
+			else if (Math.Abs(Conversions.ToDouble(TxtNumber.Text)) > int.MaxValue || Conversions.ToInteger(TxtNumber.Text) < 0)
 			{
 				TxtNumber.Text = "";
 			}
@@ -718,11 +705,11 @@ namespace KeyMaster
 
 		private void TxtTime_TextChanged(object sender, EventArgs e)
 		{
-			if (unchecked(Information.IsNumeric(TxtTime.Text) == false))
+			if (Information.IsNumeric(TxtTime.Text) == false)
 			{
 				TxtTime.Text = "";
 			}
-			else if (checked(Math.Abs(Conversions.ToDouble(TxtTime.Text)) > int.MaxValue || Conversions.ToInteger(TxtTime.Text) < 0))
+			else if (Math.Abs(Conversions.ToDouble(TxtTime.Text)) > int.MaxValue || Conversions.ToInteger(TxtTime.Text) < 0)
 			{
 				TxtTime.Text = "";
 			}
@@ -751,10 +738,7 @@ namespace KeyMaster
 			Ranking[5] = NowResult;
 			try
 			{
-				unchecked
-				{
-					FileSystem.FileOpen(1, this.Log(filename), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
-				}
+				FileSystem.FileOpen(1, this.Log(filename), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			}
 			catch (Exception ex)
 			{
@@ -806,7 +790,7 @@ namespace KeyMaster
 			else
 			{
 				string text = FileSystem.LineInput(filenum);
-				if (unchecked(Information.IsNumeric(text) == false))
+				if (Information.IsNumeric(text) == false)
 				{
 					result = "0";
 				}
@@ -840,7 +824,7 @@ namespace KeyMaster
 					{
 						if (Ranking[num].Speed < Ranking[num + 1].Speed)
 						{
-							KeyMaster.Form1.TagRanking tagRanking = Ranking[num];
+							TagRanking tagRanking = Ranking[num];
 							Ranking[num] = Ranking[num + 1];
 							Ranking[num + 1] = tagRanking;
 							flag = true;
@@ -860,10 +844,7 @@ namespace KeyMaster
 		/// </summary>
 		private void RankingSave(string filename)
 		{
-			unchecked
-			{
-				FileSystem.FileOpen(1, this.Log(filename), OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
-			}
+			FileSystem.FileOpen(1, this.Log(filename), OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
 
 			int num = 0;
 			do
@@ -937,7 +918,7 @@ namespace KeyMaster
 		/// </summary>
 		private void NowSpeed()
 		{
-			float num = (float)(NumofPress / (time / 100f));
+			float num = NumofPress / (time / 100f);
 			if (time > 0f)
 			{
 				PicBar.Location = new Point(checked((int)Math.Round(num)), 0);

@@ -643,8 +643,7 @@ namespace KeyMaster
 
 			i = 0;
 			while( i <= KeyNum.Length - 1 ) {
-				int FileNumber = 1;
-				FileSystem.PrintLine( FileNumber, Strings.Trim( KeyNum[i].ToString() ) );
+				FileSystem.PrintLine( 1, Strings.Trim( KeyNum[i].ToString() ) );
 				i = i + 1;
 			}
 

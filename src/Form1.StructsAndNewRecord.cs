@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml.XPath;
 
 
 namespace KeyMaster
@@ -50,7 +49,7 @@ namespace KeyMaster
 			}
 			// Keeps the caret at the end of the answer on every key press.
 			Ans.SelectionStart = Ans.Text.Length;
-			if ((int)e.Modifiers == (int)Keys.Control)
+			if (e.Modifiers == Keys.Control)
 			{
 				PressCtrl = true;
 			}

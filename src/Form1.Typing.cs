@@ -93,24 +93,21 @@ namespace KeyMaster
 
 		private void Ans_TextChanged(object sender, EventArgs e)
 		{
-			bool b1 = true;
 			// Clearing Ans between questions raises this event again. The empty check stops that
 			// from being counted as input.
 			if (StringType.StrCmp(Ans.Text, "", false) == 0)
 				return;
-			bool b2 = PressCorrectKey;
 			// A wrong key sets PressCorrectKey false in Ans_KeyPress. The character it typed is
 			// stripped here so Ans holds only correct input, and the flag is reset.
-			if (b2==false) {
+			if (PressCorrectKey == false) {
 				PressCorrectKey =true;
-				int Legs = Ans.TextLength;
-				if (Legs < 1) {
+				if (Ans.TextLength < 1) {
 					Ans.Text = "";
 				} else {
 					Ans.Text = Ans.Text.Remove(Ans.TextLength - 1, 1);
 					Ans.SelectionStart = Ans.TextLength;
 				}
-			} else if (b2==b1) {
+			} else {
 				//属するなら
 				if (Q_alph.Text.Length <= 0) {
 					//見栄え上の答えを表す文字が０なら
@@ -400,7 +397,7 @@ namespace KeyMaster
 			FileSystem.FileOpen(1, SelectedFile(), OpenMode.Input, OpenAccess.Default, OpenShare.Default);
 			int a = 0;
 			while (!FileSystem.EOF(1)) {
-				string Buffer = FileSystem.LineInput(1);
+				FileSystem.LineInput(1);
 				a += 1;
 			}
 			FileSystem.FileClose(1);
@@ -410,9 +407,7 @@ namespace KeyMaster
 			// The array has one more slot than there are questions. Only indices 0 to record-1 are
 			// shuffled and used as question numbers.
 			order = new int[record + 1];
-			int j = 0;
-			int e = record;
-			for (int s = j; s <= e; s++) {
+			for (int s = 0; s <= record; s++) {
 				order[s] = s;
 			}
 			//初期化終了
@@ -423,8 +418,7 @@ namespace KeyMaster
 					return;
 				} else {
 					VBMath.Randomize();
-					int i = 0;
-					for (int t = i; t <= record - 1; t++) {
+					for (int t = 0; t <= record - 1; t++) {
 						// The random index comes from Rnd()*1024 taken modulo record-1 and then
 						// rounded. With record = 3, for example, it ends up 0 or 1.
 						int ran = (int)Math.Round(VBMath.Rnd() * 1024f % (record - 1));
@@ -438,12 +432,9 @@ namespace KeyMaster
 
 		private void FixStrings()
 		{
-			bool b = true;
 			LoadData(record);
 			string[] Source_2 = new string[record + 1];
-			int i = 0;
-			int u = record - 1;
-			for (int w = i; w <= u; w++) {
+			for (int w = 0; w <= record - 1; w++) {
 				Source_2[w] = Questions[w].Q_alph;
 			}
 			if (ChkLikeFile.Checked == false) {
@@ -455,7 +446,7 @@ namespace KeyMaster
 			Source_2 = null;
 			if (RdiNumber.Checked == false) {
 				LblDenomi.Text = Conversion.Str(record);
-			} else if (RdiNumber.Checked == b) {
+			} else {
 				// In count mode the denominator is the requested count, capped at the number of
 				// questions in the file.
 				if (Conversions.ToInteger(TxtNumber.Text) < record) {
@@ -473,64 +464,61 @@ namespace KeyMaster
 		/// </summary>
 		private short CheckStringStatement(string filename, int CheckLength)
 		{
-			object registerflie = FileSystem.FreeFile();
+			int fileNumber = FileSystem.FreeFile();
 			try {
-				FileSystem.FileOpen((int)registerflie, filename, OpenMode.Input, OpenAccess.Default, OpenShare.Default);
+				FileSystem.FileOpen(fileNumber, filename, OpenMode.Input, OpenAccess.Default, OpenShare.Default);
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				short ReturnValue = -1;
 				ProjectData.ClearProjectError();
-				return ReturnValue;
+				return -1;
 			}
-			int Num = 0;
-			int j = CheckLength;
-			for (int i = Num; i <= j; i++) {
-				if (FileSystem.EOF((int)registerflie)) {
-					FileSystem.FileClose((int)registerflie);
+			for (int i = 0; i <= CheckLength; i++) {
+				if (FileSystem.EOF(fileNumber)) {
+					FileSystem.FileClose(fileNumber);
 					return 1;
 				}
-				string AlphLine = FileSystem.LineInput((int)registerflie);
+				string AlphLine = FileSystem.LineInput(fileNumber);
 				// A blank alphabet line means an extra line break. An odd line count that ends the
 				// file is caught at the next EOF test, which returns -3.
 				if (StringType.StrCmp(AlphLine, "", false) == 0 | StringType.StrCmp(AlphLine, "\r\n", false) == 0) {
-					FileSystem.FileClose((int)registerflie);
+					FileSystem.FileClose(fileNumber);
 					return -2;
 				}
-				if (FileSystem.EOF((int)registerflie)) {
-					FileSystem.FileClose((int)registerflie);
+				if (FileSystem.EOF(fileNumber)) {
+					FileSystem.FileClose(fileNumber);
 					return -3;
 				}
-				string KanaLine = FileSystem.LineInput((int)registerflie);
+				string KanaLine = FileSystem.LineInput(fileNumber);
 				if (StringType.StrCmp(KanaLine, "", false) == 0 | StringType.StrCmp(KanaLine, "\r\n", false) == 0) {
-					FileSystem.FileClose((int)registerflie);
+					FileSystem.FileClose(fileNumber);
 					return -4;
 				}
 				// Half-width corner brackets are rejected in readings, ahead of the width checks.
 				if ((KanaLine.IndexOf("｢") != -1 | KanaLine.IndexOf("｣") != -1)) {
-					FileSystem.FileClose((int)registerflie);
+					FileSystem.FileClose(fileNumber);
 					return -5;
 				}
 				if (StringType.StrCmp(AlphLine, "", false) == 0 | StringType.StrCmp(KanaLine, "", false) == 0) {
-					FileSystem.FileClose((int)registerflie);
+					FileSystem.FileClose(fileNumber);
 					return 1;
 				}
 				// A reading that changes under narrowing held a full-width character. Full-width
 				// readings are rejected here, before the katakana test.
 				if (StringType.StrCmp(KanaLine, Strings.StrConv(KanaLine, VbStrConv.Narrow, 0), false) != 0) {
-					FileSystem.FileClose((int)registerflie);
+					FileSystem.FileClose(fileNumber);
 					return -6;
 				} else {
 					// Widening then turning into hiragana changes the text only if it holds
 					// katakana. Since the line is already narrow, any difference means half-width
 					// katakana.
 					if (StringType.StrCmp(Strings.StrConv(KanaLine, VbStrConv.Wide, 0), Strings.StrConv(Strings.StrConv(KanaLine, VbStrConv.Wide, 0), VbStrConv.Hiragana, 0), false) != 0) {
-						FileSystem.FileClose((int)registerflie);
+						FileSystem.FileClose(fileNumber);
 						return -7;
 					}
 				}
 			}
 			//エラーはありませんでした
-			FileSystem.FileClose((int)registerflie);
+			FileSystem.FileClose(fileNumber);
 			return 1;
 		}
 	}
