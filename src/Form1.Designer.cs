@@ -50,6 +50,10 @@ namespace KeyMaster
 			}
 		}
 
+		/// <summary>
+		/// ResultAns, ResultAlph and ResultKana are separate result text boxes, one per
+		/// representation of the answer.
+		/// </summary>
 		private TextBox _ResultAns;
 
 		internal virtual TextBox ResultAns
@@ -465,6 +469,10 @@ namespace KeyMaster
 			}
 		}
 
+		/// <summary>
+		/// PicNewRec is shown with the result panel, next to the RankIn flag that records whether
+		/// the run entered the ranking.
+		/// </summary>
 		private PictureBox _PicNewRec;
 
 		internal virtual PictureBox PicNewRec
@@ -702,6 +710,11 @@ namespace KeyMaster
 			}
 		}
 
+		/// <summary>
+		/// The practice-mode radio buttons (anki, hint, normal, random, turn) share a container.
+		/// WinForms keeps only one button checked per container, so moving one to another panel
+		/// would let two modes be selected at once.
+		/// </summary>
 		private RadioButton _RdiAnki;
 
 		internal virtual RadioButton RdiAnki
@@ -798,6 +811,10 @@ namespace KeyMaster
 			}
 		}
 
+		/// <summary>
+		/// These end conditions pair with input boxes: RdiMiss with TxtMiss, RdiNumber with
+		/// TxtNumber and RdiTime with TxtTime. RdiComplete and RdiSurvive have no box of their own.
+		/// </summary>
 		private RadioButton _RdiMiss;
 
 		internal virtual RadioButton RdiMiss
@@ -834,12 +851,12 @@ namespace KeyMaster
 			{
 				if (_RdiNumber != null)
 				{
-					_RdiNumber.CheckedChanged -= new EventHandler(rdiNumber_CheckedChanged);
+					_RdiNumber.CheckedChanged -= new EventHandler(RdiNumber_CheckedChanged);
 				}
 				_RdiNumber = value;
 				if (_RdiNumber != null)
 				{
-					_RdiNumber.CheckedChanged += new EventHandler(rdiNumber_CheckedChanged);
+					_RdiNumber.CheckedChanged += new EventHandler(RdiNumber_CheckedChanged);
 				}
 			}
 		}
@@ -857,12 +874,12 @@ namespace KeyMaster
 			{
 				if (_RdiTime != null)
 				{
-					_RdiTime.CheckedChanged -= new EventHandler(rditime_CheckedChanged);
+					_RdiTime.CheckedChanged -= new EventHandler(RdiTime_CheckedChanged);
 				}
 				_RdiTime = value;
 				if (_RdiTime != null)
 				{
-					_RdiTime.CheckedChanged += new EventHandler(rditime_CheckedChanged);
+					_RdiTime.CheckedChanged += new EventHandler(RdiTime_CheckedChanged);
 				}
 			}
 		}
@@ -1135,6 +1152,10 @@ namespace KeyMaster
 			}
 		}
 
+		/// <summary>
+		/// The target can be off, automatic or custom. Only the custom choice goes with the value
+		/// typed into TxtAim, and TagFile.Target carries a per-file target speed.
+		/// </summary>
 		private RadioButton _RdiTargetOff;
 
 		internal virtual RadioButton RdiTargetOff

@@ -508,7 +508,7 @@ namespace KeyMaster
 			TxtAim.ReadOnly = RdiTargetOff.Checked;
 		}
 
-		private void rditime_CheckedChanged(object sender, EventArgs e)
+		private void RdiTime_CheckedChanged(object sender, EventArgs e)
 		{
 			switch (RdiTime.Checked)
 			{
@@ -523,7 +523,7 @@ namespace KeyMaster
 			}
 		}
 
-		private void rdiNumber_CheckedChanged(object sender, EventArgs e)
+		private void RdiNumber_CheckedChanged(object sender, EventArgs e)
 		{
 			switch (RdiNumber.Checked)
 			{

@@ -520,7 +520,7 @@ namespace KeyMaster
 			Contents = Contents.Replace( "HU", "%22" );
 			Contents = Contents.Replace( "FU", "%22" );
 
-			// Code 18 is also inserted by Karupattyo, so doubled consonants and explicit
+			// Code 18 is also inserted by DoubledToSmallTu, so doubled consonants and explicit
 			// "ltu"/"xtu" both come out as the learner's chosen small-tsu spelling.
 			Contents = Contents.Replace( "ltu", "%18" );
 			Contents = Contents.Replace( "xtu", "%18" );
@@ -534,32 +534,32 @@ namespace KeyMaster
 		/// </summary>
 		private void OtherSmallTu( ref string Contents )
 		{
-			Karupattyo( ref Contents, 'q' );
-			Karupattyo( ref Contents, 'w' );
-			Karupattyo( ref Contents, 'r' );
-			Karupattyo( ref Contents, 't' );
-			Karupattyo( ref Contents, 'y' );
-			Karupattyo( ref Contents, 'p' );
-			Karupattyo( ref Contents, 's' );
-			Karupattyo( ref Contents, 'd' );
-			Karupattyo( ref Contents, 'f' );
-			Karupattyo( ref Contents, 'h' );
-			Karupattyo( ref Contents, 'j' );
-			Karupattyo( ref Contents, 'k' );
-			Karupattyo( ref Contents, 'l' );
-			Karupattyo( ref Contents, 'z' );
-			Karupattyo( ref Contents, 'x' );
-			Karupattyo( ref Contents, 'c' );
-			Karupattyo( ref Contents, 'v' );
-			Karupattyo( ref Contents, 'b' );
-			Karupattyo( ref Contents, 'm' );
+			DoubledToSmallTu( ref Contents, 'q' );
+			DoubledToSmallTu( ref Contents, 'w' );
+			DoubledToSmallTu( ref Contents, 'r' );
+			DoubledToSmallTu( ref Contents, 't' );
+			DoubledToSmallTu( ref Contents, 'y' );
+			DoubledToSmallTu( ref Contents, 'p' );
+			DoubledToSmallTu( ref Contents, 's' );
+			DoubledToSmallTu( ref Contents, 'd' );
+			DoubledToSmallTu( ref Contents, 'f' );
+			DoubledToSmallTu( ref Contents, 'h' );
+			DoubledToSmallTu( ref Contents, 'j' );
+			DoubledToSmallTu( ref Contents, 'k' );
+			DoubledToSmallTu( ref Contents, 'l' );
+			DoubledToSmallTu( ref Contents, 'z' );
+			DoubledToSmallTu( ref Contents, 'x' );
+			DoubledToSmallTu( ref Contents, 'c' );
+			DoubledToSmallTu( ref Contents, 'v' );
+			DoubledToSmallTu( ref Contents, 'b' );
+			DoubledToSmallTu( ref Contents, 'm' );
 		}
 		/// <summary>
 		/// Example: "kitte" with chk 't' becomes "ki%18te". The loop searches again from the start
 		/// after each replacement, so a run of three, such as "ttt", becomes "%18%18t" over two
 		/// passes. It terminates because every pass removes one pair of chk.
 		/// </summary>
-		private void Karupattyo( ref string Contents, char chk )
+		private void DoubledToSmallTu( ref string Contents, char chk )
 		{
 			int i;
 

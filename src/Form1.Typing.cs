@@ -168,110 +168,109 @@ namespace KeyMaster
 		/// </summary>
 		private Label KeycharToLabel(string keychar)
 		{
-			string a_2 = keychar;
-			if (StringType.StrCmp(a_2, "1", false) == 0 | StringType.StrCmp(a_2, "!", false) == 0)
+			if (StringType.StrCmp(keychar, "1", false) == 0 | StringType.StrCmp(keychar, "!", false) == 0)
 				return Label1;
-			if (StringType.StrCmp(a_2, "2", false) == 0 | StringType.StrCmp(a_2, "\"", false) == 0)
+			if (StringType.StrCmp(keychar, "2", false) == 0 | StringType.StrCmp(keychar, "\"", false) == 0)
 				return Label2;
-			if (StringType.StrCmp(a_2, "3", false) == 0 | StringType.StrCmp(a_2, "#", false) == 0)
+			if (StringType.StrCmp(keychar, "3", false) == 0 | StringType.StrCmp(keychar, "#", false) == 0)
 				return Label3;
-			if (StringType.StrCmp(a_2, "4", false) == 0 | StringType.StrCmp(a_2, "$", false) == 0)
+			if (StringType.StrCmp(keychar, "4", false) == 0 | StringType.StrCmp(keychar, "$", false) == 0)
 				return Label4;
-			if (StringType.StrCmp(a_2, "5", false) == 0 | StringType.StrCmp(a_2, "%", false) == 0)
+			if (StringType.StrCmp(keychar, "5", false) == 0 | StringType.StrCmp(keychar, "%", false) == 0)
 				return Label5;
-			if (StringType.StrCmp(a_2, "6", false) == 0 | StringType.StrCmp(a_2, "&", false) == 0)
+			if (StringType.StrCmp(keychar, "6", false) == 0 | StringType.StrCmp(keychar, "&", false) == 0)
 				return Label6;
-			if (StringType.StrCmp(a_2, "7", false) == 0 | StringType.StrCmp(a_2, "'", false) == 0)
+			if (StringType.StrCmp(keychar, "7", false) == 0 | StringType.StrCmp(keychar, "'", false) == 0)
 				return Label7;
-			if (StringType.StrCmp(a_2, "8", false) == 0 | StringType.StrCmp(a_2, "(", false) == 0)
+			if (StringType.StrCmp(keychar, "8", false) == 0 | StringType.StrCmp(keychar, "(", false) == 0)
 				return Label8;
-			if (StringType.StrCmp(a_2, "9", false) == 0 | StringType.StrCmp(a_2, ")", false) == 0)
+			if (StringType.StrCmp(keychar, "9", false) == 0 | StringType.StrCmp(keychar, ")", false) == 0)
 				return Label9;
-			if (StringType.StrCmp(a_2, "0", false) == 0)
+			if (StringType.StrCmp(keychar, "0", false) == 0)
 				return Label0;
-			if (StringType.StrCmp(a_2, "-", false) == 0 | StringType.StrCmp(a_2, "=", false) == 0)
+			if (StringType.StrCmp(keychar, "-", false) == 0 | StringType.StrCmp(keychar, "=", false) == 0)
 				return LabelMinus;
-			if (StringType.StrCmp(a_2, "^", false) == 0 | StringType.StrCmp(a_2, "~", false) == 0)
+			if (StringType.StrCmp(keychar, "^", false) == 0 | StringType.StrCmp(keychar, "~", false) == 0)
 				return LabelPower;
-			if (StringType.StrCmp(a_2, "\\", false) == 0 | StringType.StrCmp(a_2, "|", false) == 0)
+			if (StringType.StrCmp(keychar, "\\", false) == 0 | StringType.StrCmp(keychar, "|", false) == 0)
 				return LabelYen;
-			if (StringType.StrCmp(a_2, "q", false) == 0 | StringType.StrCmp(a_2, "Q", false) == 0)
+			if (StringType.StrCmp(keychar, "q", false) == 0 | StringType.StrCmp(keychar, "Q", false) == 0)
 				return LabelQ;
-			if (StringType.StrCmp(a_2, "w", false) == 0 | StringType.StrCmp(a_2, "W", false) == 0)
+			if (StringType.StrCmp(keychar, "w", false) == 0 | StringType.StrCmp(keychar, "W", false) == 0)
 				return LabelW;
-			if (StringType.StrCmp(a_2, "e", false) == 0 | StringType.StrCmp(a_2, "E", false) == 0)
+			if (StringType.StrCmp(keychar, "e", false) == 0 | StringType.StrCmp(keychar, "E", false) == 0)
 				return LabelE;
-			if (StringType.StrCmp(a_2, "r", false) == 0 | StringType.StrCmp(a_2, "R", false) == 0)
+			if (StringType.StrCmp(keychar, "r", false) == 0 | StringType.StrCmp(keychar, "R", false) == 0)
 				return LabelR;
-			if (StringType.StrCmp(a_2, "t", false) == 0 | StringType.StrCmp(a_2, "T", false) == 0)
+			if (StringType.StrCmp(keychar, "t", false) == 0 | StringType.StrCmp(keychar, "T", false) == 0)
 				return LabelT;
-			if (StringType.StrCmp(a_2, "y", false) == 0 | StringType.StrCmp(a_2, "Y", false) == 0)
+			if (StringType.StrCmp(keychar, "y", false) == 0 | StringType.StrCmp(keychar, "Y", false) == 0)
 				return LabelY;
-			if (StringType.StrCmp(a_2, "u", false) == 0 | StringType.StrCmp(a_2, "U", false) == 0)
+			if (StringType.StrCmp(keychar, "u", false) == 0 | StringType.StrCmp(keychar, "U", false) == 0)
 				return LabelU;
-			if (StringType.StrCmp(a_2, "i", false) == 0 | StringType.StrCmp(a_2, "I", false) == 0)
+			if (StringType.StrCmp(keychar, "i", false) == 0 | StringType.StrCmp(keychar, "I", false) == 0)
 				return LabelI;
-			if (StringType.StrCmp(a_2, "o", false) == 0 | StringType.StrCmp(a_2, "O", false) == 0)
+			if (StringType.StrCmp(keychar, "o", false) == 0 | StringType.StrCmp(keychar, "O", false) == 0)
 				return LabelO;
-			if (StringType.StrCmp(a_2, "p", false) == 0 | StringType.StrCmp(a_2, "P", false) == 0)
+			if (StringType.StrCmp(keychar, "p", false) == 0 | StringType.StrCmp(keychar, "P", false) == 0)
 				return LabelP;
-			if (StringType.StrCmp(a_2, "@", false) == 0 | StringType.StrCmp(a_2, "`", false) == 0)
+			if (StringType.StrCmp(keychar, "@", false) == 0 | StringType.StrCmp(keychar, "`", false) == 0)
 				return LabelAtMark;
-			if (StringType.StrCmp(a_2, "[", false) == 0 | StringType.StrCmp(a_2, "{", false) == 0)
+			if (StringType.StrCmp(keychar, "[", false) == 0 | StringType.StrCmp(keychar, "{", false) == 0)
 				return LabelBracketOpen;
-			if (StringType.StrCmp(a_2, "A", false) == 0 | StringType.StrCmp(a_2, "a", false) == 0)
+			if (StringType.StrCmp(keychar, "A", false) == 0 | StringType.StrCmp(keychar, "a", false) == 0)
 				return LabelA;
-			if (StringType.StrCmp(a_2, "S", false) == 0 | StringType.StrCmp(a_2, "s", false) == 0)
+			if (StringType.StrCmp(keychar, "S", false) == 0 | StringType.StrCmp(keychar, "s", false) == 0)
 				return LabelS;
-			if (StringType.StrCmp(a_2, "D", false) == 0 | StringType.StrCmp(a_2, "d", false) == 0)
+			if (StringType.StrCmp(keychar, "D", false) == 0 | StringType.StrCmp(keychar, "d", false) == 0)
 				return LabelD;
-			if (StringType.StrCmp(a_2, "F", false) == 0 | StringType.StrCmp(a_2, "f", false) == 0)
+			if (StringType.StrCmp(keychar, "F", false) == 0 | StringType.StrCmp(keychar, "f", false) == 0)
 				return LabelF;
-			if (StringType.StrCmp(a_2, "G", false) == 0 | StringType.StrCmp(a_2, "g", false) == 0)
+			if (StringType.StrCmp(keychar, "G", false) == 0 | StringType.StrCmp(keychar, "g", false) == 0)
 				return LabelG;
-			if (StringType.StrCmp(a_2, "H", false) == 0 | StringType.StrCmp(a_2, "h", false) == 0)
+			if (StringType.StrCmp(keychar, "H", false) == 0 | StringType.StrCmp(keychar, "h", false) == 0)
 				return LabelH;
-			if (StringType.StrCmp(a_2, "J", false) == 0 | StringType.StrCmp(a_2, "j", false) == 0)
+			if (StringType.StrCmp(keychar, "J", false) == 0 | StringType.StrCmp(keychar, "j", false) == 0)
 				return LabelJ;
-			if (StringType.StrCmp(a_2, "K", false) == 0 | StringType.StrCmp(a_2, "k", false) == 0)
+			if (StringType.StrCmp(keychar, "K", false) == 0 | StringType.StrCmp(keychar, "k", false) == 0)
 				return LabelK;
-			if (StringType.StrCmp(a_2, "L", false) == 0 | StringType.StrCmp(a_2, "l", false) == 0)
+			if (StringType.StrCmp(keychar, "L", false) == 0 | StringType.StrCmp(keychar, "l", false) == 0)
 				return LabelL;
-			if (StringType.StrCmp(a_2, ";", false) == 0 | StringType.StrCmp(a_2, "+", false) == 0)
+			if (StringType.StrCmp(keychar, ";", false) == 0 | StringType.StrCmp(keychar, "+", false) == 0)
 				return LabelSemiColon;
-			if (StringType.StrCmp(a_2, ":", false) == 0 | StringType.StrCmp(a_2, "*", false) == 0)
+			if (StringType.StrCmp(keychar, ":", false) == 0 | StringType.StrCmp(keychar, "*", false) == 0)
 				return LabelColon;
-			if (StringType.StrCmp(a_2, "]", false) == 0 | StringType.StrCmp(a_2, "}", false) == 0)
+			if (StringType.StrCmp(keychar, "]", false) == 0 | StringType.StrCmp(keychar, "}", false) == 0)
 				return LabelBracketClose;
-			if (StringType.StrCmp(a_2, "z", false) == 0 | StringType.StrCmp(a_2, "Z", false) == 0)
+			if (StringType.StrCmp(keychar, "z", false) == 0 | StringType.StrCmp(keychar, "Z", false) == 0)
 				return LabelZ;
-			if (StringType.StrCmp(a_2, "x", false) == 0 | StringType.StrCmp(a_2, "X", false) == 0)
+			if (StringType.StrCmp(keychar, "x", false) == 0 | StringType.StrCmp(keychar, "X", false) == 0)
 				return LabelX;
-			if (StringType.StrCmp(a_2, "c", false) == 0 | StringType.StrCmp(a_2, "C", false) == 0)
+			if (StringType.StrCmp(keychar, "c", false) == 0 | StringType.StrCmp(keychar, "C", false) == 0)
 				return LabelC;
-			if (StringType.StrCmp(a_2, "v", false) == 0 | StringType.StrCmp(a_2, "V", false) == 0)
+			if (StringType.StrCmp(keychar, "v", false) == 0 | StringType.StrCmp(keychar, "V", false) == 0)
 				return LabelV;
-			if (StringType.StrCmp(a_2, "b", false) == 0 | StringType.StrCmp(a_2, "B", false) == 0)
+			if (StringType.StrCmp(keychar, "b", false) == 0 | StringType.StrCmp(keychar, "B", false) == 0)
 				return LabelB;
-			if (StringType.StrCmp(a_2, "n", false) == 0 | StringType.StrCmp(a_2, "N", false) == 0)
+			if (StringType.StrCmp(keychar, "n", false) == 0 | StringType.StrCmp(keychar, "N", false) == 0)
 				return LabelN;
-			if (StringType.StrCmp(a_2, "m", false) == 0 | StringType.StrCmp(a_2, "M", false) == 0)
+			if (StringType.StrCmp(keychar, "m", false) == 0 | StringType.StrCmp(keychar, "M", false) == 0)
 				return LabelM;
-			if (StringType.StrCmp(a_2, ",", false) == 0 | StringType.StrCmp(a_2, "<", false) == 0)
+			if (StringType.StrCmp(keychar, ",", false) == 0 | StringType.StrCmp(keychar, "<", false) == 0)
 				return LabelComma;
-			if (StringType.StrCmp(a_2, ".", false) == 0 | StringType.StrCmp(a_2, ">", false) == 0)
+			if (StringType.StrCmp(keychar, ".", false) == 0 | StringType.StrCmp(keychar, ">", false) == 0)
 				return LabelDot;
-			if (StringType.StrCmp(a_2, "/", false) == 0 | StringType.StrCmp(a_2, "?", false) == 0)
+			if (StringType.StrCmp(keychar, "/", false) == 0 | StringType.StrCmp(keychar, "?", false) == 0)
 				return LabelSlash;
 			// A backslash never reaches this test, because the earlier check for LabelYen catches
 			// it first.
-			if (StringType.StrCmp(a_2, "_", false) == 0 | StringType.StrCmp(a_2, "\\", false) == 0)
+			if (StringType.StrCmp(keychar, "_", false) == 0 | StringType.StrCmp(keychar, "\\", false) == 0)
 				return LabelBackSlash;
-			if (StringType.StrCmp(a_2, "\b", false) == 0)
+			if (StringType.StrCmp(keychar, "\b", false) == 0)
 				return BSKey;
-			if (StringType.StrCmp(a_2, "\r", false) == 0)
+			if (StringType.StrCmp(keychar, "\r", false) == 0)
 				return ReturnKey;
-			if (StringType.StrCmp(a_2, " ", false) == 0)
+			if (StringType.StrCmp(keychar, " ", false) == 0)
 				return SpaceKey;
 			return null;
 		}

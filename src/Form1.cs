@@ -110,23 +110,6 @@ namespace KeyMaster
         private System.Windows.Forms.Timer _Timer1;
         private System.Windows.Forms.Label _LblMissRate;
         private System.Windows.Forms.Label _LblNumofMiss;
-        /// <summary>
-        /// ResultAns, ResultAlph and ResultKana are separate result text boxes, one per
-        /// representation of the answer.
-        /// </summary>
-        /// <summary>
-        /// PicNewRec is shown with the result panel, next to the RankIn flag that records whether
-        /// the run entered the ranking.
-        /// </summary>
-        /// <summary>
-        /// The practice-mode radio buttons (anki, hint, normal, random, turn) share a container.
-        /// WinForms keeps only one button checked per container, so moving one to another panel
-        /// would let two modes be selected at once.
-        /// </summary>
-        /// <summary>
-        /// These end conditions pair with input boxes: RdiMiss with TxtMiss, RdiNumber with
-        /// TxtNumber and RdiTime with TxtTime. RdiComplete and RdiSurvive have no box of their own.
-        /// </summary>
         private System.Windows.Forms.PictureBox _PictureBox4;
         private System.Windows.Forms.PictureBox _PicResultBack4;
         private System.Windows.Forms.PictureBox _PicResultBack3;
@@ -259,10 +242,6 @@ namespace KeyMaster
         private System.Windows.Forms.PictureBox _PicBar;
         private System.Windows.Forms.Panel _Panel42;
         private System.Windows.Forms.Label _Label10;
-        /// <summary>
-        /// The target can be off, automatic or custom. Only the custom choice goes with the value
-        /// typed into TxtAim, and TagFile.Target carries a per-file target speed.
-        /// </summary>
         /// <summary>
         /// LblTimeLimit and LblTimeNow show the limit and the elapsed time side by side.
         /// LblMolecule and LblDenomi show a count as numerator over denominator.
