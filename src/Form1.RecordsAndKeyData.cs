@@ -158,7 +158,7 @@ namespace KeyMaster
 					i++;
 				}
 			}
-			while (i <= 4);
+			while (i <= RankMax - 1);
 			i = 0;
 			checked
 			{
@@ -176,7 +176,7 @@ namespace KeyMaster
 					Lbl[i].Text = R[i] + "  " + Strings.Format(this.Ranking[i].Speed, "00.0") + "文字／秒  " + Strings.Format(this.Ranking[i].NumMiss, "00") + "miss  " + this.Ranking[i].Day;
 					i++;
 				}
-				while (i <= 4);
+				while (i <= RankMax - 1);
 			}
 		}
 
@@ -199,13 +199,11 @@ namespace KeyMaster
 			{
 				FileSystem.FileOpen(1, this.TryName(filename), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				this.TryDate.Challenge = 0;
 				this.TryDate.Clear = 0;
 				this.TryDate.Survive = 0;
-				ProjectData.ClearProjectError();
 				return;
 			}
 			// The values are read in the same order TrySave writes them: challenge, clear,
@@ -463,123 +461,120 @@ namespace KeyMaster
 					'!'
 				}
 			};
-			float num = 0f;
-			byte b = 0;
-			int num5 = 0;
-			byte b4 = 0;
+			float speedTotal = 0f;
+			byte keysPressed = 0;
+			int pressTotal = 0;
+			byte slot = 0;
 			checked
 			{
-				byte b2 = 0;
+				byte row = 0;
 				do
 				{
-					int num2 = (int)b2;
-					string text = "";
-					byte b3 = 0;
+					string rowText = "";
+					byte column = 0;
 					do
 					{
-						int num3 = (int)b3;
-						string text2 = "";
-						string text3 = "";
-						string text4 = "";
-						if (Operators.CompareString(Conversions.ToString(Key[num2, num3]), "!", false) == 0)
+						string pressText = "";
+						string rateText = "";
+						string missText = "";
+						if (Operators.CompareString(Conversions.ToString(Key[row, column]), "!", false) == 0)
 						{
 							break;
 						}
-						if (this.KBdate[(int)b4].Press > 0)
+						if (this.KBdate[slot].Press > 0)
 						{
-							b += 1;
-							num5 += this.KBdate[(int)b4].Press;
+							keysPressed += 1;
+							pressTotal += this.KBdate[slot].Press;
 							// Speed is stored as tenths, so Press / (Speed / 10) gives presses per
 							// second of recorded time, e.g. Press 120 and Speed 600 give 120 / 60
 							// = 2.0.
-							num += this.KBdate[(int)b4].Press / (this.KBdate[(int)b4].Speed / 10f);
+							speedTotal += this.KBdate[slot].Press / (this.KBdate[slot].Speed / 10f);
 						}
 						// Counts above 9999 would not fit the 4-character column, so " !! " is
 						// shown instead.
-						if (this.KBdate[(int)b4].Press > 9999)
+						if (this.KBdate[slot].Press > 9999)
 						{
-							text2 = " !! ";
+							pressText = " !! ";
 						}
-						else if (this.KBdate[(int)b4].Press > 0)
+						else if (this.KBdate[slot].Press > 0)
 						{
-							text2 = Strings.Trim(Conversions.ToString((double)this.KBdate[(int)b4].Press));
+							pressText = Strings.Trim(Conversions.ToString((double)this.KBdate[slot].Press));
 						}
 						else
 						{
-							text2 = " ";
+							pressText = " ";
 						}
-						if (this.KBdate[(int)b4].Miss > 0)
+						if (this.KBdate[slot].Miss > 0)
 						{
-							if (this.KBdate[(int)b4].Miss > 9999)
+							if (this.KBdate[slot].Miss > 9999)
 							{
-								text4 = " !! ";
+								missText = " !! ";
 							}
 							else
 							{
-								text4 = Strings.Trim(Conversions.ToString((double)this.KBdate[(int)b4].Miss));
+								missText = Strings.Trim(Conversions.ToString((double)this.KBdate[slot].Miss));
 							}
 						}
 						else
 						{
-							text4 = " ";
+							missText = " ";
 						}
 						// Skipping the rate when Press is 0 also avoids dividing by a zero Speed
 						// for unused keys.
-						if (this.KBdate[(int)b4].Press <= 0)
+						if (this.KBdate[slot].Press <= 0)
 						{
-							text3 = " ";
+							rateText = " ";
 						}
 						else
 						{
-							text3 = Strings.Format(this.KBdate[(int)b4].Press / (this.KBdate[(int)b4].Speed / 10f), "0.0");
+							rateText = Strings.Format(this.KBdate[slot].Press / (this.KBdate[slot].Speed / 10f), "0.0");
 						}
 						// Each key line is the key, then press, miss and rate, each right-aligned
 						// to 4 characters, so the four row labels line up as columns.
-						text = string.Concat(new string[]
+						rowText = string.Concat(new string[]
 						{
-							text,
-							Conversions.ToString(Key[num2, num3]),
+							rowText,
+							Conversions.ToString(Key[row, column]),
 							" ",
-							Strings.RSet(text2, 4),
+							Strings.RSet(pressText, 4),
 							" ",
-							Strings.RSet(text4, 4),
+							Strings.RSet(missText, 4),
 							" ",
-							Strings.RSet(text3, 4),
+							Strings.RSet(rateText, 4),
 							"\r\n"
 						});
-						b4 += 1;
-						b3 += 1;
+						slot += 1;
+						column += 1;
 					}
-					while (b3 <= 13);
-					int num4 = num2;
-					if (num4 != 0)
+					while (column <= 13);
+					if (row != 0)
 					{
-						if (num4 != 1)
+						if (row != 1)
 						{
-							if (num4 != 2)
+							if (row != 2)
 							{
-								if (num4 == 3)
+								if (row == 3)
 								{
-									this.LblResult4.Text = text;
+									this.LblResult4.Text = rowText;
 								}
 							}
 							else
 							{
-								this.LblResult3.Text = text;
+								this.LblResult3.Text = rowText;
 							}
 						}
 						else
 						{
-							this.LblResult2.Text = text;
+							this.LblResult2.Text = rowText;
 						}
 					}
 					else
 					{
-						this.LblResult1.Text = text;
+						this.LblResult1.Text = rowText;
 					}
-					b2 += 1;
+					row += 1;
 				}
-				while (b2 <= 3);
+				while (row <= 3);
 			}
 		}
 
@@ -596,9 +591,8 @@ namespace KeyMaster
 			{
 				FileSystem.FileOpen(1, text + text2, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				byte b = 0;
 				do
 				{
@@ -608,7 +602,6 @@ namespace KeyMaster
 					b = (byte)(b + 1);
 				}
 				while ((int)b <= 48);
-				ProjectData.ClearProjectError();
 				return;
 			}
 			checked

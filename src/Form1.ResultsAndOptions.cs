@@ -735,14 +735,13 @@ namespace KeyMaster
 		/// </summary>
 		private void RankingLoad(string filename)
 		{
-			Ranking[5] = NowResult;
+			Ranking[RankMax] = NowResult;
 			try
 			{
 				FileSystem.FileOpen(1, this.Log(filename), OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				int num = 0;
 				do
 				{
@@ -751,8 +750,7 @@ namespace KeyMaster
 					Ranking[num].Day = "0000/00/00";
 					num = checked(num + 1);
 				}
-				while (num <= 4);
-				ProjectData.ClearProjectError();
+				while (num <= RankMax - 1);
 				return;
 			}
 
@@ -772,7 +770,7 @@ namespace KeyMaster
 
 				num2 = checked(num2 + 1);
 			}
-			while (num2 <= 4);
+			while (num2 <= RankMax - 1);
 			FileSystem.FileClose(1);
 		}
 
@@ -833,7 +831,7 @@ namespace KeyMaster
 
 						num++;
 					}
-					while (num <= 4);
+					while (num <= RankMax - 1);
 				}
 			}
 		}
@@ -854,7 +852,7 @@ namespace KeyMaster
 				FileSystem.PrintLine(1, Ranking[num].Day);
 				num = checked(num + 1);
 			}
-			while (num <= 4);
+			while (num <= RankMax - 1);
 			FileSystem.FileClose(1);
 		}
 

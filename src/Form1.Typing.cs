@@ -304,12 +304,10 @@ namespace KeyMaster
 			// reports the name.
 			try {
 				FileSystem.FileOpen(1, SelectedFile(), OpenMode.Input, OpenAccess.Default, OpenShare.Default);
-			} catch (Exception ex) {
-				ProjectData.SetProjectError(ex);
+			} catch (Exception) {
 				AcceptButton = BtnStart;
 				CancelButton = BtnEnd;
 				Interaction.MsgBox(SelectedFile() + "は正しい名前ではありません。");
-				ProjectData.ClearProjectError();
 				return;
 			}
 			FileSystem.FileClose(1);
@@ -466,9 +464,7 @@ namespace KeyMaster
 			int fileNumber = FileSystem.FreeFile();
 			try {
 				FileSystem.FileOpen(fileNumber, filename, OpenMode.Input, OpenAccess.Default, OpenShare.Default);
-			} catch (Exception ex) {
-				ProjectData.SetProjectError(ex);
-				ProjectData.ClearProjectError();
+			} catch (Exception) {
 				return -1;
 			}
 			for (int i = 0; i <= CheckLength; i++) {

@@ -38,7 +38,7 @@ namespace KeyMaster
 			PerMiss = 0;
 
 			// This holds six entries, indexed 0 to 5.
-			Ranking = new TagRanking[6];
+			Ranking = new TagRanking[RankMax + 1];
 
 			// Written as 48 + 1 so that 48 is the highest index, giving 49 entries (0 to 48).
 			KBdate = new TagKeyDate[48 + 1];
