@@ -498,7 +498,7 @@ namespace KeyMaster
 						}
 						else if (this.KBdate[slot].Press > 0)
 						{
-							pressText = Strings.Trim(Conversions.ToString((double)this.KBdate[slot].Press));
+							pressText = Strings.Trim(Conversions.ToString(this.KBdate[slot].Press));
 						}
 						else
 						{
@@ -512,7 +512,7 @@ namespace KeyMaster
 							}
 							else
 							{
-								missText = Strings.Trim(Conversions.ToString((double)this.KBdate[slot].Miss));
+								missText = Strings.Trim(Conversions.ToString(this.KBdate[slot].Miss));
 							}
 						}
 						else
@@ -596,12 +596,12 @@ namespace KeyMaster
 				byte b = 0;
 				do
 				{
-					this.KBdate[(int)b].Press = 0;
-					this.KBdate[(int)b].Miss = 0;
-					this.KBdate[(int)b].Speed = 0f;
+					this.KBdate[b].Press = 0;
+					this.KBdate[b].Miss = 0;
+					this.KBdate[b].Speed = 0f;
 					b = (byte)(b + 1);
 				}
-				while ((int)b <= 48);
+				while (b <= 48);
 				return;
 			}
 			checked
@@ -699,8 +699,8 @@ namespace KeyMaster
 				do
 				{
 					FileSystem.PrintLine(1, "--- " + Conversions.ToString(Key[num]) + " ---");
-					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString((double)this.KBdate[num].Press)));
-					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString((double)this.KBdate[num].Miss)));
+					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString(this.KBdate[num].Press)));
+					FileSystem.PrintLine(1, Strings.Trim(Conversions.ToString(this.KBdate[num].Miss)));
 					FileSystem.PrintLine(1, Strings.Trim(Conversion.Str(this.KBdate[num].Speed)));
 					num++;
 				}

@@ -26,7 +26,7 @@ namespace KeyMaster
 			switch (e.KeyChar == Q_alph.Text[0]) {
 				case true:
 					//Q_alph.Textの最初の文字がキーを打った時	
-					int _QuestionNumber = order[QstNum];
+					int questionNumber = order[QstNum];
 					if (Q_alph_Cover.Text.Length >= 1) {
 						Q_alph_Cover.Text = Q_alph_Cover.Text.Remove(0, 1);
 					}
@@ -34,8 +34,8 @@ namespace KeyMaster
 					// Only 48 characters of the answer show at a time. While at least 48 remain
 					// after this key, the window moves on by one from the full question text. PRS
 					// counts the characters consumed this way.
-					if (Questions[_QuestionNumber].Q_alph.Length - (PRS + 1) >= 48) {
-						k = Strings.Left(Questions[_QuestionNumber].Q_alph, 48 + (PRS + 1));
+					if (Questions[questionNumber].Q_alph.Length - (PRS + 1) >= 48) {
+						k = Strings.Left(Questions[questionNumber].Q_alph, 48 + (PRS + 1));
 						k = k.Remove(0, PRS + 1);
 						Q_alph.Text = k;
 						PRS += 1;
