@@ -461,9 +461,6 @@ namespace KeyMaster
 					'!'
 				}
 			};
-			float speedTotal = 0f;
-			byte keysPressed = 0;
-			int pressTotal = 0;
 			byte slot = 0;
 			checked
 			{
@@ -480,15 +477,6 @@ namespace KeyMaster
 						if (Operators.CompareString(Conversions.ToString(Key[row, column]), "!", false) == 0)
 						{
 							break;
-						}
-						if (this.KBdate[slot].Press > 0)
-						{
-							keysPressed += 1;
-							pressTotal += this.KBdate[slot].Press;
-							// Speed is stored as tenths, so Press / (Speed / 10) gives presses per
-							// second of recorded time, e.g. Press 120 and Speed 600 give 120 / 60
-							// = 2.0.
-							speedTotal += this.KBdate[slot].Press / (this.KBdate[slot].Speed / 10f);
 						}
 						// Counts above 9999 would not fit the 4-character column, so " !! " is
 						// shown instead.
@@ -527,6 +515,9 @@ namespace KeyMaster
 						}
 						else
 						{
+							// Speed is stored as tenths, so Press / (Speed / 10) gives presses per
+							// second of recorded time, e.g. Press 120 and Speed 600 give 120 / 60
+							// = 2.0.
 							rateText = Strings.Format(this.KBdate[slot].Press / (this.KBdate[slot].Speed / 10f), "0.0");
 						}
 						// Each key line is the key, then press, miss and rate, each right-aligned
